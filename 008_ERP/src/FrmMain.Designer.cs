@@ -27,7 +27,7 @@ namespace ERP
             MenuButton();
             //三级菜单显示
             SetSubMenuButton("M001");            
-            desBmp = (Bitmap)Image.FromFile(Application.StartupPath + "\\images\\backgroud.gif");
+            desBmp = (Bitmap)Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "images", "backgroud.gif"));
         }
         private static string SqlQuote(string value)
         {

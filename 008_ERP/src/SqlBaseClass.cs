@@ -71,8 +71,8 @@ namespace ERP
             }
             finally
             {
-                GetCon().Close();
-                GetCon().Dispose();
+                G_Con.Close();
+                G_Con.Dispose();
             }
         }
 
@@ -128,10 +128,10 @@ namespace ERP
             }
             finally
             {
-                if (GetCon().State == System.Data.ConnectionState.Open)
+                if (G_Con.State == System.Data.ConnectionState.Open)
                 {
-                    GetCon().Close();
-                    GetCon().Dispose();
+                    G_Con.Close();
+                    G_Con.Dispose();
                 }
             }
         }
