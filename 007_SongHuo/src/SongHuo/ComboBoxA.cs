@@ -1,0 +1,9 @@
+namespace SongHuo
+{
+    /// <summary>
+    /// ERP's owner-drawn combo box, under the name the delivery screens use.
+    /// </summary>
+    public class ComboBoxA : ERP.ComboBoxA
+    {
+    }
+}
