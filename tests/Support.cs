@@ -35,8 +35,7 @@ namespace ERP.Tests
                 while ((line = server.StandardOutput.ReadLine()) != null && !line.StartsWith("Listening on ")) { }
                 if (line == null) throw new InvalidOperationException("the SQL Server stand-in did not start");
                 string port = line.Substring(line.LastIndexOf(':') + 1).Trim();
-                server.OutputDataReceived += (s, e) => { };
-                server.BeginOutputReadLine();
+                new System.Threading.Thread(() => server.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
                 PropertyClass.GetConStr = "Data Source=127.0.0.1," + port + ";Initial Catalog=ERP;User ID=sa;Password=erp;";
                 AppDomain.CurrentDomain.DomainUnload += (s, e) => { try { server.Kill(); } catch { } };
             }
