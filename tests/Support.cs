@@ -30,14 +30,18 @@ namespace ERP.Tests
                     "\"" + Path.Combine(Application.StartupPath, "SqlServer", "SqlServer.dll") + "\" 0 \"" + Path.Combine(dir, "ERP.db") + "\"");
                 psi.UseShellExecute = false;
                 psi.RedirectStandardOutput = true;
+                psi.RedirectStandardError = true;
                 server = Process.Start(psi);
                 string line;
                 while ((line = server.StandardOutput.ReadLine()) != null && !line.StartsWith("Listening on ")) { }
                 if (line == null) throw new InvalidOperationException("the SQL Server stand-in did not start");
                 string port = line.Substring(line.LastIndexOf(':') + 1).Trim();
                 new System.Threading.Thread(() => server.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+                new System.Threading.Thread(() => server.StandardError.ReadToEnd()) { IsBackground = true }.Start();
                 PropertyClass.GetConStr = "Data Source=127.0.0.1," + port + ";Initial Catalog=ERP;User ID=sa;Password=erp;";
-                AppDomain.CurrentDomain.DomainUnload += (s, e) => { try { server.Kill(); } catch { } };
+                EventHandler stop = (s, e) => { try { server.Kill(); } catch { } };
+                AppDomain.CurrentDomain.DomainUnload += stop;
+                AppDomain.CurrentDomain.ProcessExit += stop;
             }
         }
 

@@ -120,6 +120,7 @@ namespace Invoice
 
         private void InvoiceOpen_FormClosed(object sender, FormClosedEventArgs e)
         {
+            ERP.FrmMain.frmmain.Show();
         }
 
         private void DataView(string str_cust)

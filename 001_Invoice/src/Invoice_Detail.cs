@@ -158,6 +158,7 @@ namespace Invoice
 
         private void Invoice_Detail_FormClosed(object sender, FormClosedEventArgs e)
         {
+            ERP.FrmMain.frmmain.Show();
  
         }
 

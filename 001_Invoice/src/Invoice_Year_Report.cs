@@ -252,6 +252,7 @@ namespace Invoice
         }
         private void Invoice_Year_Report_FormClosed(object sender, FormClosedEventArgs e)
         {
+            ERP.FrmMain.frmmain.Show();
           
         }
     }

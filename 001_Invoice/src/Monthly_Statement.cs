@@ -44,6 +44,7 @@ namespace Invoice
         /// </summary>
         private void Monthly_Statement_FormClosed(object sender, FormClosedEventArgs e)
         {
+            ERP.FrmMain.frmmain.Show();
                
         }
         private void btnPrint_Click(object sender, EventArgs e)

@@ -59,6 +59,7 @@ namespace Invoice
         }
         private void UnOpen_Invoice_Ship_FormClosed(object sender, FormClosedEventArgs e)
         {
+            ERP.FrmMain.frmmain.Show();
         }
 
         private void txt_Cust_no1_SelectedValueChanged(object sender, EventArgs e)

@@ -1538,7 +1538,7 @@ namespace paperboard
                 ckb.Text = dt_Paper.Rows[0]["ckb"].ToString();
                 ckName.Text = dt_Paper.Rows[0]["ckName"].ToString();
                 Machine.Text = dt_Paper.Rows[0]["Machine"].ToString();
-                LingLiao_Date.Text = dt_Paper.Rows[0]["LingLiao_Date"].ToString();
+                LingLiao_Date.Value = Convert.ToDateTime(dt_Paper.Rows[0]["LingLiao_Date"]);
 
             }
             else
@@ -1651,7 +1651,7 @@ namespace paperboard
             string selectSql = " where Sup_No like '%" + SqlText(Sup_No2.Text.Trim()) + "%' and  BigPaper_Inventory>0";
             string selectSql1 = "  and  Stock_Date  between  '" + Stardate.Value.Date + "' and '" + Enddate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' order by txtOrderhm  Asc";
 
-            string selectSql3 = " where BigPaper_Inventory>0 and Stock_No>='" + SqlText(Stock_No1.Text.Trim()) + "' and Order_no<='" + SqlText(Stock_No2.Text.Trim()) + "' Order by Stock_No Asc";
+            string selectSql3 = " where BigPaper_Inventory>0 and Stock_No>='" + SqlText(Stock_No1.Text.Trim()) + "' and Stock_No<='" + SqlText(Stock_No2.Text.Trim()) + "' Order by Stock_No Asc";
             string selectSql4 = "";
             string selectSql5 = "select Stock_No,txtOrderhm,txtCpbh,txtBoxPm,txtZj,txtScpf,blWxl_B,blWxl_D,bcWxl_B,kys_A,kys_B,kys_C,kys_D,kys_E,kys_F,BigPaper_Inventory,MinPaper_Inventory,";
             selectSql5 += " Convert(decimal(18,2),Convert(float,blWxl_D)*Convert(float,blWxl_Sum)*Convert(int,kb)/1000) as M,Convert(decimal(18,2),(Convert(float,blWxl_D)*Convert(float,blWxl_Sum)*Convert(int,kb)/1550.0031)) as MM  from Paperboard_Stock ";
@@ -1777,14 +1777,14 @@ namespace paperboard
             if (dGvOne.Columns[e.ColumnIndex].HeaderText == "大纸数量")
             {
 
-                DataGridCount(dGvOne, 24, 23, 18, 19);
+                DataGridCount(dGvOne, 18, 17, 12, 13);
 
             }
 
             if (dGvOne.Columns[e.ColumnIndex].HeaderText == "小纸数量")
             {
 
-                DataGridCount_Two(dGvOne, 23, 24, 18, 19);
+                DataGridCount_Two(dGvOne, 17, 18, 12, 13);
             }
         }
         //相乘
@@ -1893,7 +1893,7 @@ namespace paperboard
                          "Update LingLiao set LingLao_No='" + SqlText(LingLao_No.Text.Trim()) + "',ckb='" + SqlText(ckb.Text.Trim()) + "',ckName='" + SqlText(ckName.Text.Trim()) + "',Machine='" + SqlText(Machine.Text.Trim()) + "',LingLiao_Date='" + SqlText(LingLiao_Date.Text.Trim()) + "',"
                          + " Order_No='" + SqlText(dt_Paper.Rows[i]["Order_No"]) + "',txtOrderhm='" + SqlText(dt_Paper.Rows[i]["txtOrderhm"]) + "',txtCpbh='" + SqlText(dt_Paper.Rows[i]["txtCpbh"]) + "',txtBoxPm='" + SqlText(dt_Paper.Rows[i]["txtBoxPm"]) + "',"
                          + " txtZj='" + SqlText(dt_Paper.Rows[i]["txtZj"]) + "',txtScpf='" + SqlText(dt_Paper.Rows[i]["txtScpf"]) + "',cmbLb='" + SqlText(dt_Paper.Rows[i]["cmbLb"]) + "',"
-                         + " blWxl_B='" + SqlText(dt_Paper.Rows[i]["blWxl_B"]) + "',bcWxl_A='" + SqlText(dt_Paper.Rows[i]["bcWxl_A"]) + "',bcWxl_C='" + SqlText(dt_Paper.Rows[i]["bcWxl_C"]) + "',blWxl_D='" + SqlText(dt_Paper.Rows[i]["blWxl_D"]) + "',blWxl_BFunShu='" + SqlText(dt_Paper.Rows[i]["blWxl_BFunShu"]) + "',blWxl_DFunShu='" + SqlText(dt_Paper.Rows[i]["blWxl_DFunShu"]) + "',kb='" + SqlText(dt_Paper.Rows[i]["kb"]) + "',cb='" + SqlText(dt_Paper.Rows[i]["cb"]) + "',bcWxl_B='" + SqlText(dt_Paper.Rows[i]["bcWxl_B"]) + "',blWxl_Sum='" + SqlText(dt_Paper.Rows[i]["BigPaper_Inventory"]) + "',"
+                         + " blWxl_B='" + SqlText(dt_Paper.Rows[i]["blWxl_B"]) + "',bcWxl_A='" + SqlText(dt_Paper.Rows[i]["bcWxl_A"]) + "',bcWxl_C='" + SqlText(dt_Paper.Rows[i]["bcWxl_C"]) + "',blWxl_D='" + SqlText(dt_Paper.Rows[i]["blWxl_D"]) + "',blWxl_BFunShu='" + SqlText(dt_Paper.Rows[i]["blWxl_BFunShu"]) + "',blWxl_DFunShu='" + SqlText(dt_Paper.Rows[i]["blWxl_DFunShu"]) + "',kb='" + SqlText(dt_Paper.Rows[i]["kb"]) + "',cb='" + SqlText(dt_Paper.Rows[i]["cb"]) + "',bcWxl_B='" + SqlText(dt_Paper.Rows[i]["bcWxl_B"]) + "',BigPaper_Inventory='" + SqlText(dt_Paper.Rows[i]["BigPaper_Inventory"]) + "',"
                          + " MinPaper_Inventory='" + SqlText(dt_Paper.Rows[i]["MinPaper_Inventory"]) + "',kys_A='" + SqlText(dt_Paper.Rows[i]["kys_A"]) + "',kys_B='" + SqlText(dt_Paper.Rows[i]["kys_B"]) + "',kys_C='" + SqlText(dt_Paper.Rows[i]["kys_C"]) + "',"
                          + " cmbYszlName='" + SqlText(dt_Paper.Rows[i]["cmbYszlName"]) + "',ChaiPrice='" + SqlText(dt_Paper.Rows[i]["ChaiPrice"]) + "',DanPrice='" + SqlText(dt_Paper.Rows[i]["DanPrice"]) + "',Paper_Date='" + SqlText(dt_Paper.Rows[i]["Paper_Date"]) + "',"
                          + " M='" + SqlText(dt_Paper.Rows[i]["M"]) + "',MM='" + SqlText(dt_Paper.Rows[i]["MM"]) + "',kys_D='" + SqlText(dt_Paper.Rows[i]["kys_D"]) + "',kys_E='" + SqlText(dt_Paper.Rows[i]["kys_E"]) + "',kys_F='" + SqlText(dt_Paper.Rows[i]["kys_F"]) + "',"

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using ERP;
 using SongHuo;
+using ComboBoxA = SongHuo.ComboBoxA;
 
 namespace Stock
 {
@@ -312,6 +313,7 @@ namespace Stock
 
         private void Production_List_FormClosed(object sender, FormClosedEventArgs e)
         {
+            ERP.FrmMain.frmmain.Show();
         }
 
         private void btnPrint_Click(object sender, EventArgs e)

@@ -869,8 +869,10 @@ namespace HrManager.HrManager
                 string cmdText = "insert into   YGXXB(txtGh,txtName,txtJg,txtDQ,txtSfhm,txtCsrq,cmbXb,cmbXl,txtHyzk,txtHz,txtZzmm,txtSs,txtLs,txtAdress,txtPhone,txtTc,txtJsrjgx,txtZyjl,txtJl,dtpRcrq,cmbZcgz,txtSyq,txtPzr,txtBmdw,txtChong,txtLuo,txtSie,txtHcw,dtpHtstartDate,dtpHtEndate,dtpJzzStartDate,dtpJzzEndate,txtZwjl,txtMark,picphoto,picSfz_one,picSfz_two,picByz,picZyzgz) select txtGh,txtName,txtJg,txtDQ,txtSfhm,txtCsrq,cmbXb,cmbXl,txtHyzk,txtHz,txtZzmm,txtSs,txtLs,txtAdress,txtPhone,txtTc,txtJsrjgx,txtZyjl,txtJl,dtpRcrq,cmbZcgz,txtSyq,txtPzr,txtBmdw,txtChong,txtLuo,txtSie,txtHcw,dtpHtstartDate,dtpHtEndate,dtpJzzStartDate,dtpJzzEndate,txtZwjl,txtMark,picphoto,picSfz_one,picSfz_two,picByz,picZyzgz from dbo.BLACKLIST where txtGh=@txtGh";
                 SqlCommand command = new SqlCommand(cmdText, UserData.connstr);
                 command.Parameters.AddWithValue("@txtGh", txtGh.Text.Trim());
-                // The shared connection must already be open here, because this handler does not
-                // open it.
+                if (UserData.connstr.State == ConnectionState.Closed)
+                {
+                    UserData.connstr.Open();
+                }
                 command.ExecuteNonQuery();
                 string str2 = "delete from BLACKLIST where txtGh=@txtGh ";
                 SqlCommand command2 = new SqlCommand(str2, UserData.connstr);
@@ -934,32 +936,38 @@ namespace HrManager.HrManager
                     excel.Cells[2, 10] = "电话";
                     excel.Cells[2, 11] = "特长";
                     excel.Cells[2, 12] = "介绍人及关系";
-                    excel.Cells[2, 13] = "简历";
-                    excel.Cells[2, 14] = "入厂日期";
-                    excel.Cells[2, 15] = "职称工种";
-                    excel.Cells[2, 16] = "试用期";
-                    excel.Cells[2, 17] = "批准人";
-                    excel.Cells[2, 18] = "部门单位";
-                    excel.Cells[2, 19] = "幢";
-                    excel.Cells[2, 20] = "楼";
-                    excel.Cells[2, 21] = "舍";
-                    excel.Cells[2, 22] = "号床位";
-                    // The hex indexes continue the decimal run: 0x17 is 23, and the last header,
-                    // 0x21, is 33.
-                    excel.Cells[2, 0x17] = "合同开始日期";
-                    excel.Cells[2, 0x18] = "合同结束日期";
-                    excel.Cells[2, 0x19] = "居住证开始日期";
-                    excel.Cells[2, 0x1a] = "居住证结束日期";
-                    excel.Cells[2, 0x1b] = "职务异动记录";
-                    excel.Cells[2, 0x1c] = "备注";
-                    excel.Cells[2, 0x1d] = "员工相片";
-                    excel.Cells[2, 30] = "身份证";
-                    excel.Cells[2, 0x1f] = "毕业证";
-                    excel.Cells[2, 0x20] = "职业资格证";
-                    excel.Cells[2, 0x21] = "计生证";
-                    // The title cell is merged across columns 1..33, matching the 33 header
+                    excel.Cells[2, 13] = "教育经历";
+                    excel.Cells[2, 14] = "工作经历";
+                    excel.Cells[2, 15] = "入厂日期";
+                    excel.Cells[2, 16] = "职称工种";
+                    excel.Cells[2, 17] = "试用期";
+                    excel.Cells[2, 18] = "批准人";
+                    excel.Cells[2, 19] = "部门单位";
+                    excel.Cells[2, 20] = "幢";
+                    excel.Cells[2, 21] = "楼";
+                    excel.Cells[2, 22] = "舍";
+                    excel.Cells[2, 23] = "号床位";
+                    // The hex indexes continue the decimal run: 0x18 is 24, and the last header,
+                    // 0x27, is 39.
+                    excel.Cells[2, 0x18] = "合同开始日期";
+                    excel.Cells[2, 0x19] = "合同结束日期";
+                    excel.Cells[2, 0x1a] = "居住证开始日期";
+                    excel.Cells[2, 0x1b] = "居住证结束日期";
+                    excel.Cells[2, 0x1c] = "职务异动记录";
+                    excel.Cells[2, 0x1d] = "备注";
+                    excel.Cells[2, 0x1e] = "员工相片";
+                    excel.Cells[2, 31] = "身份证";
+                    excel.Cells[2, 0x20] = "毕业证";
+                    excel.Cells[2, 0x21] = "职业资格证";
+                    excel.Cells[2, 0x22] = "计生证";
+                    excel.Cells[2, 0x23] = "婚姻状况";
+                    excel.Cells[2, 0x24] = "民族";
+                    excel.Cells[2, 0x25] = "政治面貌";
+                    excel.Cells[2, 0x26] = "血型";
+                    excel.Cells[2, 0x27] = "利手";
+                    // The title cell is merged across columns 1..39, matching the 39 header
                     // columns.
-                    excel.get_Range(excel.Cells[1, 1], excel.Cells[1, 0x21]).MergeCells = true;
+                    excel.get_Range(excel.Cells[1, 1], excel.Cells[1, 0x27]).MergeCells = true;
                     excel.Cells.HorizontalAlignment = Excel.Constants.xlLeft;
                     // AutoFit runs before any data is written, so column widths follow the header
                     // text only.
@@ -1123,13 +1131,13 @@ namespace HrManager.HrManager
 
         /// <summary>
         /// The aliases only rename the columns. Their positions are what matter: ViewText reads the
-        /// grid by index 0..33, and the Excel export copies columns in this order. Indexes 29..33
+        /// grid by index 0..38, and the Excel export copies columns in this order. Indexes 29..33
         /// are the five picture file names.
         /// </summary>
         private void DataGrid()
         {
             DataSet set = new DataSet();
-            string selectCommand = "select txtGh as 工号,txtName as 姓名,txtJg as 籍贯,txtDQ as 地区,txtSfhm as 身份证号码,txtCsrq as 出生日期,cmbXb as 性别,cmbXl as 学历,txtAdress as 地址,txtPhone as 电话,txtTc as 特长,txtJsrjgx as 介绍人及关系,txtZyjl as 教育经历,txtJl as 工作经历,dtpRcrq as 入厂日期,cmbZcgz as 职称工种,txtSyq as 试用期,txtPzr as 批准人,txtBmdw as 部门单位,txtChong as 幢,txtLuo as 楼,txtSie as 舍,txtHcw as 号床位,dtpHtstartDate as 合同开始日期,dtpHtEndate as 合同结束日期 ,dtpJzzStartDate as 居住证开始日期,dtpJzzEndate as 居住证结束日期,txtZwjl as 职务异动记录,txtMark as 备注,picphoto as 员工相片,picSfz_one as 身份证,picSfz_two as 毕业证,picByz as 职业资格证,picZyzgz as 计生证 from BLACKLIST order by txtGh";
+            string selectCommand = "select txtGh as 工号,txtName as 姓名,txtJg as 籍贯,txtDQ as 地区,txtSfhm as 身份证号码,txtCsrq as 出生日期,cmbXb as 性别,cmbXl as 学历,txtAdress as 地址,txtPhone as 电话,txtTc as 特长,txtJsrjgx as 介绍人及关系,txtZyjl as 教育经历,txtJl as 工作经历,dtpRcrq as 入厂日期,cmbZcgz as 职称工种,txtSyq as 试用期,txtPzr as 批准人,txtBmdw as 部门单位,txtChong as 幢,txtLuo as 楼,txtSie as 舍,txtHcw as 号床位,dtpHtstartDate as 合同开始日期,dtpHtEndate as 合同结束日期 ,dtpJzzStartDate as 居住证开始日期,dtpJzzEndate as 居住证结束日期,txtZwjl as 职务异动记录,txtMark as 备注,picphoto as 员工相片,picSfz_one as 身份证,picSfz_two as 毕业证,picByz as 职业资格证,picZyzgz as 计生证,txtHyzk as 婚姻状况,txtHz as 民族,txtZzmm as 政治面貌,txtSs as 血型,txtLs as 利手 from BLACKLIST order by txtGh";
             new SqlDataAdapter(selectCommand, UserData.connstr).Fill(set, "BLACKLIST");
             dGv.DataSource = set.Tables[0];
             dGv.RowHeadersVisible = false;
@@ -2418,9 +2426,9 @@ namespace HrManager.HrManager
                 txtJg.Text = dGv[2, dGv.CurrentRow.Index].Value.ToString();
                 txtDQ.Text = dGv[3, dGv.CurrentRow.Index].Value.ToString();
                 txtSfhm.Text = dGv[4, dGv.CurrentRow.Index].Value.ToString();
-                // Date cells are turned into text in the current culture and parsed back by the
-                // picker's Text setter.
-                txtCsrq.Text = dGv[5, dGv.CurrentRow.Index].Value.ToString();
+                // The pickers take the cell's DateTime as Value (Mono parses Text only in the
+                // picker's yyyy-MM-dd format).
+                txtCsrq.Value = Convert.ToDateTime(dGv[5, dGv.CurrentRow.Index].Value);
                 cmbXb.Text = dGv[6, dGv.CurrentRow.Index].Value.ToString();
                 cmbXl.Text = dGv[7, dGv.CurrentRow.Index].Value.ToString();
                 txtAdress.Text = dGv[8, dGv.CurrentRow.Index].Value.ToString();
@@ -2429,7 +2437,7 @@ namespace HrManager.HrManager
                 txtJsrjgx.Text = dGv[11, dGv.CurrentRow.Index].Value.ToString();
                 txtZyjl.Text = dGv[12, dGv.CurrentRow.Index].Value.ToString();
                 txtJl.Text = dGv[13, dGv.CurrentRow.Index].Value.ToString();
-                dtpRcrq.Text = dGv[14, dGv.CurrentRow.Index].Value.ToString();
+                dtpRcrq.Value = Convert.ToDateTime(dGv[14, dGv.CurrentRow.Index].Value);
                 cmbZcgz.Text = dGv[15, dGv.CurrentRow.Index].Value.ToString();
                 txtSyq.Text = dGv[0x10, dGv.CurrentRow.Index].Value.ToString();
                 txtPzr.Text = dGv[0x11, dGv.CurrentRow.Index].Value.ToString();
@@ -2438,12 +2446,17 @@ namespace HrManager.HrManager
                 txtLuo.Text = dGv[20, dGv.CurrentRow.Index].Value.ToString();
                 txtSie.Text = dGv[0x15, dGv.CurrentRow.Index].Value.ToString();
                 txtHcw.Text = dGv[0x16, dGv.CurrentRow.Index].Value.ToString();
-                dtpHtstartDate.Text = dGv[0x17, dGv.CurrentRow.Index].Value.ToString();
-                dtpHtEndate.Text = dGv[0x18, dGv.CurrentRow.Index].Value.ToString();
-                dtpJzzStartDate.Text = dGv[0x19, dGv.CurrentRow.Index].Value.ToString();
-                dtpJzzEndate.Text = dGv[0x1a, dGv.CurrentRow.Index].Value.ToString();
+                dtpHtstartDate.Value = Convert.ToDateTime(dGv[0x17, dGv.CurrentRow.Index].Value);
+                dtpHtEndate.Value = Convert.ToDateTime(dGv[0x18, dGv.CurrentRow.Index].Value);
+                dtpJzzStartDate.Value = Convert.ToDateTime(dGv[0x19, dGv.CurrentRow.Index].Value);
+                dtpJzzEndate.Value = Convert.ToDateTime(dGv[0x1a, dGv.CurrentRow.Index].Value);
                 txtZwjl.Text = dGv[0x1b, dGv.CurrentRow.Index].Value.ToString();
                 txtMark.Text = dGv[0x1c, dGv.CurrentRow.Index].Value.ToString();
+                txtHyzk.Text = dGv[34, dGv.CurrentRow.Index].Value.ToString();
+                txtHz.Text = dGv[35, dGv.CurrentRow.Index].Value.ToString();
+                txtZzmm.Text = dGv[36, dGv.CurrentRow.Index].Value.ToString();
+                txtSs.Text = dGv[37, dGv.CurrentRow.Index].Value.ToString();
+                txtLs.Text = dGv[38, dGv.CurrentRow.Index].Value.ToString();
                 // Picture paths are rebuilt from destPath. An empty stored name leaves only the
                 // folder path, and nothing loads from it.
                 picphoto.ImageLocation = destPath + @"\" + dGv[0x1d, dGv.CurrentRow.Index].Value.ToString();

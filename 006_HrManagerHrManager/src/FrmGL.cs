@@ -659,6 +659,12 @@ namespace HrManager.HrManager
                 flag2 = (this.tabControl1.SelectedIndex == 3);
                 if (flag2)
                 {
+                    this._Id_Zs = null;
+                    this._Zsdate = null;
+                    this._Ybm = null;
+                    this._Dzbm = null;
+                    this._ddLb = null;
+                    this._Zwyd_Mark = null;
                     new FrmZWYD(this).ShowDialog();
                 }
             }
@@ -941,7 +947,7 @@ namespace HrManager.HrManager
         private void TextView4()
         {
             this._Id_Zs = this.dgv4[0, this.dgv4.CurrentRow.Index].Value.ToString();
-            this._Zfdate = this.dgv4[2, this.dgv4.CurrentRow.Index].Value.ToString();
+            this._Zsdate = this.dgv4[2, this.dgv4.CurrentRow.Index].Value.ToString();
             this._Ybm = this.dgv4[3, this.dgv4.CurrentRow.Index].Value.ToString();
             this._Dzbm = this.dgv4[4, this.dgv4.CurrentRow.Index].Value.ToString();
             this._ddLb = this.dgv4[5, this.dgv4.CurrentRow.Index].Value.ToString();

@@ -345,7 +345,7 @@ namespace HrManager.HrManager
             // Each call reloads the whole table into a new DataSet, ordered by number. The alias
             // order below fixes the cell positions used by ViewText, GhQuery and the Excel export.
             DataSet ds = new DataSet();
-            string strCmd = "select txtGh as 工号,txtName as 姓名,txtJg as 籍贯,txtDQ as 地区,txtSfhm as 身份证号码,txtCsrq as 出生日期,cmbXb as 性别,cmbXl as 学历,txtAdress as 地址,txtPhone as 电话,txtTc as 特长,txtJsrjgx as 介绍人及关系,txtZyjl as 教育经历,txtJl as 工作经历,dtpRcrq as 入厂日期,cmbZcgz as 职称工种,txtSyq as 试用期,txtPzr as 批准人,txtBmdw as 部门单位,txtChong as 幢,txtLuo as 楼,txtSie as 舍,txtHcw as 号床位,dtpHtstartDate as 合同开始日期,dtpHtEndate as 合同结束日期 ,dtpJzzStartDate as 居住证开始日期,dtpJzzEndate as 居住证结束日期,txtZwjl as 职务异动记录,txtMark as 备注,picphoto as 员工相片,picSfz_one as 身份证,picSfz_two as 毕业证,picByz as 职业资格证,picZyzgz as 计生证 from YGXXB order by txtGh";
+            string strCmd = "select txtGh as 工号,txtName as 姓名,txtJg as 籍贯,txtDQ as 地区,txtSfhm as 身份证号码,txtCsrq as 出生日期,cmbXb as 性别,cmbXl as 学历,txtAdress as 地址,txtPhone as 电话,txtTc as 特长,txtJsrjgx as 介绍人及关系,txtZyjl as 教育经历,txtJl as 工作经历,dtpRcrq as 入厂日期,cmbZcgz as 职称工种,txtSyq as 试用期,txtPzr as 批准人,txtBmdw as 部门单位,txtChong as 幢,txtLuo as 楼,txtSie as 舍,txtHcw as 号床位,dtpHtstartDate as 合同开始日期,dtpHtEndate as 合同结束日期 ,dtpJzzStartDate as 居住证开始日期,dtpJzzEndate as 居住证结束日期,txtZwjl as 职务异动记录,txtMark as 备注,picphoto as 员工相片,picSfz_one as 身份证,picSfz_two as 毕业证,picByz as 职业资格证,picZyzgz as 计生证,txtHyzk as 婚姻状况,txtHz as 民族,txtZzmm as 政治面貌,txtSs as 血型,txtLs as 利手 from YGXXB order by txtGh";
             SqlDataAdapter te = new SqlDataAdapter(strCmd, DatabaseConnection.UserData.connstr);
             te.Fill(ds, "YGXXB");
             dGv.DataSource = ds.Tables[0];
@@ -539,6 +539,8 @@ namespace HrManager.HrManager
                 btnPrint.Enabled = false;
                 TextView_True();
                 dGv.Enabled = false;
+                // Each edit starts with no picture chosen, so none carries over from the last one.
+                strPath1 = strPath2 = strPath3 = strPath4 = strPath5 = "";
             }
         }
         #endregion
@@ -880,15 +882,16 @@ namespace HrManager.HrManager
                 try
                 {
                     // Cell positions follow the alias order of the select in DataGrid: 0 is 工号,
-                    // and 29 to 33 hold picture file names. That select has no column for txtHyzk,
-                    // txtHz, txtZzmm, txtSs or txtLs, so those five boxes keep what they showed
-                    // before.
+                    // 29 to 33 hold picture file names and 34 to 38 the five fields from 婚姻状况
+                    // to 利手.
+                    // The pickers take the cell's DateTime as Value (Mono parses Text only in the
+                    // picker's yyyy-MM-dd format).
                     txtGh.Text = dGv[0, dGv.CurrentRow.Index].Value.ToString();
                     txtName.Text = dGv[1, dGv.CurrentRow.Index].Value.ToString();
                     txtJg.Text = dGv[2, dGv.CurrentRow.Index].Value.ToString();
                     txtDQ.Text = dGv[3, dGv.CurrentRow.Index].Value.ToString();
                     txtSfhm.Text = dGv[4, dGv.CurrentRow.Index].Value.ToString();
-                    txtCsrq.Text = dGv[5, dGv.CurrentRow.Index].Value.ToString();
+                    txtCsrq.Value = Convert.ToDateTime(dGv[5, dGv.CurrentRow.Index].Value);
                     cmbXb.Text = dGv[6, dGv.CurrentRow.Index].Value.ToString();
                     cmbXl.Text = dGv[7, dGv.CurrentRow.Index].Value.ToString();
                     txtAdress.Text = dGv[8, dGv.CurrentRow.Index].Value.ToString();
@@ -897,7 +900,7 @@ namespace HrManager.HrManager
                     txtJsrjgx.Text = dGv[11, dGv.CurrentRow.Index].Value.ToString();
                     txtZyjl.Text = dGv[12, dGv.CurrentRow.Index].Value.ToString();
                     txtJl.Text = dGv[13, dGv.CurrentRow.Index].Value.ToString();
-                    dtpRcrq.Text = dGv[14, dGv.CurrentRow.Index].Value.ToString();
+                    dtpRcrq.Value = Convert.ToDateTime(dGv[14, dGv.CurrentRow.Index].Value);
                     cmbZcgz.Text = dGv[15, dGv.CurrentRow.Index].Value.ToString();
                     txtSyq.Text = dGv[16, dGv.CurrentRow.Index].Value.ToString();
                     txtPzr.Text = dGv[17, dGv.CurrentRow.Index].Value.ToString();
@@ -906,12 +909,17 @@ namespace HrManager.HrManager
                     txtLuo.Text = dGv[20, dGv.CurrentRow.Index].Value.ToString();
                     txtSie.Text = dGv[21, dGv.CurrentRow.Index].Value.ToString();
                     txtHcw.Text = dGv[22, dGv.CurrentRow.Index].Value.ToString();
-                    dtpHtstartDate.Text = dGv[23, dGv.CurrentRow.Index].Value.ToString();
-                    dtpHtEndate.Text = dGv[24, dGv.CurrentRow.Index].Value.ToString();
-                    dtpJzzStartDate.Text = dGv[25, dGv.CurrentRow.Index].Value.ToString();
-                    dtpJzzEndate.Text = dGv[26, dGv.CurrentRow.Index].Value.ToString();
+                    dtpHtstartDate.Value = Convert.ToDateTime(dGv[23, dGv.CurrentRow.Index].Value);
+                    dtpHtEndate.Value = Convert.ToDateTime(dGv[24, dGv.CurrentRow.Index].Value);
+                    dtpJzzStartDate.Value = Convert.ToDateTime(dGv[25, dGv.CurrentRow.Index].Value);
+                    dtpJzzEndate.Value = Convert.ToDateTime(dGv[26, dGv.CurrentRow.Index].Value);
                     txtZwjl.Text = dGv[27, dGv.CurrentRow.Index].Value.ToString();
                     txtMark.Text = dGv[28, dGv.CurrentRow.Index].Value.ToString();
+                    txtHyzk.Text = dGv[34, dGv.CurrentRow.Index].Value.ToString();
+                    txtHz.Text = dGv[35, dGv.CurrentRow.Index].Value.ToString();
+                    txtZzmm.Text = dGv[36, dGv.CurrentRow.Index].Value.ToString();
+                    txtSs.Text = dGv[37, dGv.CurrentRow.Index].Value.ToString();
+                    txtLs.Text = dGv[38, dGv.CurrentRow.Index].Value.ToString();
                     // Each stored name is joined onto destPath, e.g. "a.jpg" gives
                     // StartupPath\Picture\a.jpg.
                     picphoto.ImageLocation = destPath + "\\" + dGv[29, dGv.CurrentRow.Index].Value.ToString();
@@ -982,28 +990,34 @@ namespace HrManager.HrManager
                     excel.Cells[2, 10] = "电话";
                     excel.Cells[2, 11] = "特长";
                     excel.Cells[2, 12] = "介绍人及关系";
-                    excel.Cells[2, 13] = "简历";
-                    excel.Cells[2, 14] = "入厂日期";
-                    excel.Cells[2, 15] = "职称工种";
-                    excel.Cells[2, 16] = "试用期";
-                    excel.Cells[2, 17] = "批准人";
-                    excel.Cells[2, 18] = "部门单位";
-                    excel.Cells[2, 19] = "幢";
-                    excel.Cells[2, 20] = "楼";
-                    excel.Cells[2, 21] = "舍";
-                    excel.Cells[2, 22] = "号床位";
-                    excel.Cells[2, 23] = "合同开始日期";
-                    excel.Cells[2, 24] = "合同结束日期";
-                    excel.Cells[2, 25] = "居住证开始日期";
-                    excel.Cells[2, 26] = "居住证结束日期";
-                    excel.Cells[2, 27] = "职务异动记录";
-                    excel.Cells[2, 28] = "备注";
-                    excel.Cells[2, 29] = "员工相片";
-                    excel.Cells[2, 30] = "身份证";
-                    excel.Cells[2, 31] = "毕业证";
-                    excel.Cells[2, 32] = "职业资格证";
-                    excel.Cells[2, 33] = "计生证";
-                    excel.get_Range(excel.Cells[1, 1], excel.Cells[1, 33]).MergeCells = true;//合并列
+                    excel.Cells[2, 13] = "教育经历";
+                    excel.Cells[2, 14] = "工作经历";
+                    excel.Cells[2, 15] = "入厂日期";
+                    excel.Cells[2, 16] = "职称工种";
+                    excel.Cells[2, 17] = "试用期";
+                    excel.Cells[2, 18] = "批准人";
+                    excel.Cells[2, 19] = "部门单位";
+                    excel.Cells[2, 20] = "幢";
+                    excel.Cells[2, 21] = "楼";
+                    excel.Cells[2, 22] = "舍";
+                    excel.Cells[2, 23] = "号床位";
+                    excel.Cells[2, 24] = "合同开始日期";
+                    excel.Cells[2, 25] = "合同结束日期";
+                    excel.Cells[2, 26] = "居住证开始日期";
+                    excel.Cells[2, 27] = "居住证结束日期";
+                    excel.Cells[2, 28] = "职务异动记录";
+                    excel.Cells[2, 29] = "备注";
+                    excel.Cells[2, 30] = "员工相片";
+                    excel.Cells[2, 31] = "身份证";
+                    excel.Cells[2, 32] = "毕业证";
+                    excel.Cells[2, 33] = "职业资格证";
+                    excel.Cells[2, 34] = "计生证";
+                    excel.Cells[2, 35] = "婚姻状况";
+                    excel.Cells[2, 36] = "民族";
+                    excel.Cells[2, 37] = "政治面貌";
+                    excel.Cells[2, 38] = "血型";
+                    excel.Cells[2, 39] = "利手";
+                    excel.get_Range(excel.Cells[1, 1], excel.Cells[1, 39]).MergeCells = true;//合并列
 
 
                     excel.Cells.HorizontalAlignment = Excel.Constants.xlLeft;//文字左对齐

@@ -26,9 +26,10 @@ namespace HrManager.HrManager
         /// </summary>
         string strPath5 = "";
         /// <summary>
-        /// Root folder on the network share; every stored file name is relative to it.
+        /// The picture folder (appSettings key HrPictureFolder, under the program folder unless
+        /// absolute; FrmPersonal copies the pictures into Picture); stored file names are relative to it.
         /// </summary>
-        string destPath = @"\\192.168.1.200\HrManager"; //目标服务器
+        string destPath = Path.Combine(Application.StartupPath, System.Configuration.ConfigurationManager.AppSettings["HrPictureFolder"] ?? "Picture"); //目标服务器
 
         /// <summary>
         /// Backing fields for the private properties below. setValue fills them and insertInfo
@@ -419,9 +420,9 @@ namespace HrManager.HrManager
         {
             DataSet ds = new DataSet();
             // The column order of this select fixes the grid column indices. ViewText reads 0 to
-            // 33 by position, GhQuery matches cell 0, and the Excel export writes column j to
+            // 38 by position, GhQuery matches cell 0, and the Excel export writes column j to
             // sheet column j + 1. Reordering or adding a column here shifts all of them.
-            string sqlGridView = "select txtGh as 工号,txtName as 姓名,txtJg as 籍贯,txtDQ as 地区,txtSfhm as 身份证号码,txtCsrq as 出生日期,cmbXb as 性别,cmbXl as 学历,txtAdress as 地址,txtPhone as 电话,txtTc as 特长,txtJsrjgx as 介绍人及关系,txtZyjl as 教育经历,txtJl as 工作经历,dtpRcrq as 入厂日期,cmbZcgz as 职称工种,txtSyq as 试用期,txtPzr as 批准人,txtBmdw as 部门单位,txtChong as 幢,txtLuo as 楼,txtSie as 舍,txtHcw as 号床位,dtpHtstartDate as 合同开始日期,dtpHtEndate as 合同结束日期 ,dtpJzzStartDate as 居住证开始日期,dtpJzzEndate as 居住证结束日期,txtZwjl as 职务异动记录,txtMark as 备注,picphoto as 员工相片,picSfz_one as 身份证,picSfz_two as 毕业证,picByz as 职业资格证,picZyzgz as 计生证 from LZYGMD order by txtGh";
+            string sqlGridView = "select txtGh as 工号,txtName as 姓名,txtJg as 籍贯,txtDQ as 地区,txtSfhm as 身份证号码,txtCsrq as 出生日期,cmbXb as 性别,cmbXl as 学历,txtAdress as 地址,txtPhone as 电话,txtTc as 特长,txtJsrjgx as 介绍人及关系,txtZyjl as 教育经历,txtJl as 工作经历,dtpRcrq as 入厂日期,cmbZcgz as 职称工种,txtSyq as 试用期,txtPzr as 批准人,txtBmdw as 部门单位,txtChong as 幢,txtLuo as 楼,txtSie as 舍,txtHcw as 号床位,dtpHtstartDate as 合同开始日期,dtpHtEndate as 合同结束日期 ,dtpJzzStartDate as 居住证开始日期,dtpJzzEndate as 居住证结束日期,txtZwjl as 职务异动记录,txtMark as 备注,picphoto as 员工相片,picSfz_one as 身份证,picSfz_two as 毕业证,picByz as 职业资格证,picZyzgz as 计生证,txtHyzk as 婚姻状况,txtHz as 民族,txtZzmm as 政治面貌,txtSs as 血型,txtLs as 利手 from LZYGMD order by txtGh";
             SqlDataAdapter sda = new SqlDataAdapter(sqlGridView, DatabaseConnection.UserData.connstr);
             sda.Fill(ds, "LZYGMD");
             dGv.DataSource = ds.Tables[0];
@@ -962,14 +963,14 @@ namespace HrManager.HrManager
         {
             try
             {
-                // The picker lines below assign date text through DateTimePicker.Text, which
-                // parses the cell's DateTime string in the current culture.
+                // The pickers take the cell's DateTime as Value (Mono parses Text only in the
+                // picker's yyyy-MM-dd format).
                 txtGh.Text = dGv[0, dGv.CurrentRow.Index].Value.ToString();
                 txtName.Text = dGv[1, dGv.CurrentRow.Index].Value.ToString();
                 txtJg.Text = dGv[2, dGv.CurrentRow.Index].Value.ToString();
                 txtDQ.Text = dGv[3, dGv.CurrentRow.Index].Value.ToString();
                 txtSfhm.Text = dGv[4, dGv.CurrentRow.Index].Value.ToString();
-                txtCsrq.Text = dGv[5, dGv.CurrentRow.Index].Value.ToString();
+                txtCsrq.Value = Convert.ToDateTime(dGv[5, dGv.CurrentRow.Index].Value);
                 cmbXb.Text = dGv[6, dGv.CurrentRow.Index].Value.ToString();
                 cmbXl.Text = dGv[7, dGv.CurrentRow.Index].Value.ToString();
                 txtAdress.Text = dGv[8, dGv.CurrentRow.Index].Value.ToString();
@@ -978,7 +979,7 @@ namespace HrManager.HrManager
                 txtJsrjgx.Text = dGv[11, dGv.CurrentRow.Index].Value.ToString();
                 txtZyjl.Text = dGv[12, dGv.CurrentRow.Index].Value.ToString();
                 txtJl.Text = dGv[13, dGv.CurrentRow.Index].Value.ToString();
-                dtpRcrq.Text = dGv[14, dGv.CurrentRow.Index].Value.ToString();
+                dtpRcrq.Value = Convert.ToDateTime(dGv[14, dGv.CurrentRow.Index].Value);
                 cmbZcgz.Text = dGv[15, dGv.CurrentRow.Index].Value.ToString();
                 txtSyq.Text = dGv[16, dGv.CurrentRow.Index].Value.ToString();
                 txtPzr.Text = dGv[17, dGv.CurrentRow.Index].Value.ToString();
@@ -987,12 +988,17 @@ namespace HrManager.HrManager
                 txtLuo.Text = dGv[20, dGv.CurrentRow.Index].Value.ToString();
                 txtSie.Text = dGv[21, dGv.CurrentRow.Index].Value.ToString();
                 txtHcw.Text = dGv[22, dGv.CurrentRow.Index].Value.ToString();
-                dtpHtstartDate.Text = dGv[23, dGv.CurrentRow.Index].Value.ToString();
-                dtpHtEndate.Text = dGv[24, dGv.CurrentRow.Index].Value.ToString();
-                dtpJzzStartDate.Text = dGv[25, dGv.CurrentRow.Index].Value.ToString();
-                dtpJzzEndate.Text = dGv[26, dGv.CurrentRow.Index].Value.ToString();
+                dtpHtstartDate.Value = Convert.ToDateTime(dGv[23, dGv.CurrentRow.Index].Value);
+                dtpHtEndate.Value = Convert.ToDateTime(dGv[24, dGv.CurrentRow.Index].Value);
+                dtpJzzStartDate.Value = Convert.ToDateTime(dGv[25, dGv.CurrentRow.Index].Value);
+                dtpJzzEndate.Value = Convert.ToDateTime(dGv[26, dGv.CurrentRow.Index].Value);
                 txtZwjl.Text = dGv[27, dGv.CurrentRow.Index].Value.ToString();
                 txtMark.Text = dGv[28, dGv.CurrentRow.Index].Value.ToString();
+                txtHyzk.Text = dGv[34, dGv.CurrentRow.Index].Value.ToString();
+                txtHz.Text = dGv[35, dGv.CurrentRow.Index].Value.ToString();
+                txtZzmm.Text = dGv[36, dGv.CurrentRow.Index].Value.ToString();
+                txtSs.Text = dGv[37, dGv.CurrentRow.Index].Value.ToString();
+                txtLs.Text = dGv[38, dGv.CurrentRow.Index].Value.ToString();
                 // Indices 29 to 33 hold bare file names; joining them to destPath gives the full
                 // path on the share.
                 picphoto.ImageLocation = destPath + @"\" + dGv[29, dGv.CurrentRow.Index].Value.ToString();
@@ -1038,7 +1044,7 @@ namespace HrManager.HrManager
         }
         #region 生成Excel方法
         /// <summary>
-        /// Row 1 holds the title merged across columns 1 to 33, row 2 the headers, and data starts
+        /// Row 1 holds the title merged across columns 1 to 39, row 2 the headers, and data starts
         /// at row 3. Grid row i goes to sheet row i + 3, and grid column j to sheet column j + 1,
         /// because Excel cells are 1-based. For example, grid cell (0, 0) lands in sheet cell (3,
         /// 1).
@@ -1066,28 +1072,34 @@ namespace HrManager.HrManager
                     app.Cells[2, 10] = "电话";
                     app.Cells[2, 11] = "特长";
                     app.Cells[2, 12] = "介绍人及关系";
-                    app.Cells[2, 13] = "简历";
-                    app.Cells[2, 14] = "入厂日期";
-                    app.Cells[2, 15] = "职称工种";
-                    app.Cells[2, 16] = "试用期";
-                    app.Cells[2, 17] = "批准人";
-                    app.Cells[2, 18] = "部门单位";
-                    app.Cells[2, 19] = "幢";
-                    app.Cells[2, 20] = "楼";
-                    app.Cells[2, 21] = "舍";
-                    app.Cells[2, 22] = "号床位";
-                    app.Cells[2, 23] = "合同开始日期";
-                    app.Cells[2, 24] = "合同结束日期";
-                    app.Cells[2, 25] = "居住证开始日期";
-                    app.Cells[2, 26] = "居住证结束日期";
-                    app.Cells[2, 27] = "职务异动记录";
-                    app.Cells[2, 28] = "备注";
-                    app.Cells[2, 29] = "员工相片";
-                    app.Cells[2, 30] = "身份证";
-                    app.Cells[2, 31] = "毕业证";
-                    app.Cells[2, 32] = "职业资格证";
-                    app.Cells[2, 33] = "计生证";
-                    app.get_Range(app.Cells[1, 1], app.Cells[1, 33]).MergeCells = true;
+                    app.Cells[2, 13] = "教育经历";
+                    app.Cells[2, 14] = "工作经历";
+                    app.Cells[2, 15] = "入厂日期";
+                    app.Cells[2, 16] = "职称工种";
+                    app.Cells[2, 17] = "试用期";
+                    app.Cells[2, 18] = "批准人";
+                    app.Cells[2, 19] = "部门单位";
+                    app.Cells[2, 20] = "幢";
+                    app.Cells[2, 21] = "楼";
+                    app.Cells[2, 22] = "舍";
+                    app.Cells[2, 23] = "号床位";
+                    app.Cells[2, 24] = "合同开始日期";
+                    app.Cells[2, 25] = "合同结束日期";
+                    app.Cells[2, 26] = "居住证开始日期";
+                    app.Cells[2, 27] = "居住证结束日期";
+                    app.Cells[2, 28] = "职务异动记录";
+                    app.Cells[2, 29] = "备注";
+                    app.Cells[2, 30] = "员工相片";
+                    app.Cells[2, 31] = "身份证";
+                    app.Cells[2, 32] = "毕业证";
+                    app.Cells[2, 33] = "职业资格证";
+                    app.Cells[2, 34] = "计生证";
+                    app.Cells[2, 35] = "婚姻状况";
+                    app.Cells[2, 36] = "民族";
+                    app.Cells[2, 37] = "政治面貌";
+                    app.Cells[2, 38] = "血型";
+                    app.Cells[2, 39] = "利手";
+                    app.get_Range(app.Cells[1, 1], app.Cells[1, 39]).MergeCells = true;
                     app.Cells.HorizontalAlignment = Excel.Constants.xlLeft;
                     // AutoFit runs before any data is written, so columns are sized to the title
                     // and header text only.
@@ -1168,8 +1180,10 @@ namespace HrManager.HrManager
             {
                
                 string sql = "insert into   YGXXB(txtGh,txtName,txtJg,txtDQ,txtSfhm,txtCsrq,cmbXb,cmbXl,txtHyzk,txtHz,txtZzmm,txtSs,txtLs,txtAdress,txtPhone,txtTc,txtJsrjgx,txtZyjl,txtJl,dtpRcrq,cmbZcgz,txtSyq,txtPzr,txtBmdw,txtChong,txtLuo,txtSie,txtHcw,dtpHtstartDate,dtpHtEndate,dtpJzzStartDate,dtpJzzEndate,txtZwjl,txtMark,picphoto,picSfz_one,picSfz_two,picByz,picZyzgz) select txtGh,txtName,txtJg,txtDQ,txtSfhm,txtCsrq,cmbXb,cmbXl,txtHyzk,txtHz,txtZzmm,txtSs,txtLs,txtAdress,txtPhone,txtTc,txtJsrjgx,txtZyjl,txtJl,dtpRcrq,cmbZcgz,txtSyq,txtPzr,txtBmdw,txtChong,txtLuo,txtSie,txtHcw,dtpHtstartDate,dtpHtEndate,dtpJzzStartDate,dtpJzzEndate,txtZwjl,txtMark,picphoto,picSfz_one,picSfz_two,picByz,picZyzgz from dbo.LZYGMD where txtGh=@txtGh";
-                // This expects DatabaseConnection.UserData.connstr to be open already; this method
-                // does not open it.
+                if (DatabaseConnection.UserData.connstr.State == ConnectionState.Closed)
+                {
+                    DatabaseConnection.UserData.connstr.Open();
+                }
                 SqlCommand cmd = new SqlCommand(sql, DatabaseConnection.UserData.connstr);
                 cmd.Parameters.AddWithValue("@txtGh", txtGh.Text.Trim());
                 cmd.ExecuteNonQuery();

@@ -63,7 +63,7 @@ namespace ERP
                         // Next tag is the first two characters plus the last two read as a number
                         // and incremented, e.g. "0109" gives "01" + "10" = "0110". The tag needs
                         // at least two characters and its last two must be digits, or this throws.
-                        string SumStr = SubStr1 + Convert.ToString(Convert.ToInt32(SubStr2) + 1);
+                        string SumStr = SubStr1 + (Convert.ToInt32(SubStr2) + 1).ToString("00");
                         ModuleTag.Text = SumStr;
                         ParentID.Text = ObjId.Name.ToString();
                         ParentIDName.Text = ObjId.Text;

@@ -343,6 +343,7 @@ namespace PriceSystem
             // Quo_Date
             // 
             this.Quo_Date.Enabled = false;
+            this.Quo_Date.CustomFormat = "yyyy-MM-dd";
             this.Quo_Date.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.Quo_Date.Location = new System.Drawing.Point(364, 9);
             this.Quo_Date.Name = "Quo_Date";

@@ -35,8 +35,9 @@ namespace PriceSystem
 
         private void FrmPrice_FormClosing(object sender, FormClosingEventArgs e)
         {                 
-            // Runs however the form is closed, including through button6.
-            ERP.FrmMain.frmmain.Show();
+            // Runs however the form is closed, including through button6. Started on its own
+            // (PriceSystem.exe) there is no FrmMain to go back to.
+            if (ERP.FrmMain.frmmain != null) ERP.FrmMain.frmmain.Show();
         }
 
         private void button6_Click(object sender, EventArgs e)
@@ -128,7 +129,7 @@ namespace PriceSystem
                 Quo_No.Text = ds_two.Tables[0].Rows[0]["Quo_No"].ToString();
                 Quo_Cust_no.Text = ds_two.Tables[0].Rows[0]["Quo_Cust_no"].ToString();
                 Quo_Cust_Name.Text = ds_two.Tables[0].Rows[0]["Quo_Cust_Name"].ToString();
-                Quo_Date.Text = ds_two.Tables[0].Rows[0]["Quo_Date"].ToString();
+                Quo_Date.Value = Convert.ToDateTime(ds_two.Tables[0].Rows[0]["Quo_Date"]);
                 Quo_Currency.Text = ds_two.Tables[0].Rows[0]["Quo_Currency"].ToString();
             } else
             {
@@ -325,7 +326,7 @@ namespace PriceSystem
             {
                 // Column 0 is Quo_Paper. Entering a paper code fills the read-only formula and
                 // flute cells from PaperPeiFang, where the code is matched against papermass.
-                if (dGv_Price.CurrentCell.ColumnIndex == 0)
+                if (e.ColumnIndex == 0)
                 {
                     col = dGv_Price.Rows[dGv_Price.CurrentRow.Index].Cells["Quo_Paper"].Value.ToString();
                     q = "select papermass,lenbe from PaperPeiFang where papermass='" + SqlText(col) + "'";

@@ -10,7 +10,7 @@ namespace PriceSystem
     /// Lists quotes in a date range; the chosen row's 客户编号 is added to PropertyClass.AList before
     /// closing.
     /// </summary>
-    public class QuoFind2 : Form
+    public class QuoFind : Form
     {
         private Button btnEnter;
         private Button btnExit;
@@ -24,7 +24,7 @@ namespace PriceSystem
         private SqlBaseClass G_SqlClass = new SqlBaseClass();
         private DateTimePicker StartDate;
 
-        public QuoFind2()
+        public QuoFind()
         {
             this.InitializeComponent();
         }

@@ -85,7 +85,7 @@ namespace PriceSystem
             this.Cust_no = new ComboBox();
             this.label3 = new Label();
             this.bindingSource_Print = new BindingSource(this.components);
-            this.bindingSource_Print.BeginInit();
+            ((ISupportInitialize)this.bindingSource_Print).BeginInit();
             base.SuspendLayout();
             this.btnPrint.Location = new Point(0x2d, 0xcb);
             this.btnPrint.Name = "btnPrint";
@@ -161,7 +161,7 @@ namespace PriceSystem
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "浏览";
             base.Load += new EventHandler(this.Special_Print_Load);
-            this.bindingSource_Print.EndInit();
+            ((ISupportInitialize)this.bindingSource_Print).EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();
         }

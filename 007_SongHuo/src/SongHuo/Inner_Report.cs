@@ -458,11 +458,11 @@ namespace SongHuo
             {
                 // The sort order matches the preview: customer, then delivery date, then delivery
                 // number.
-                this.query_num = sqlString + Date_Period + " and " + Cust_no_Perio + " Order by KhmcCode Asc,Ship_Date Asc,Ship_Main.Ship_no Asc"; ;
+                this.query_num = sqlString + Date_Period + " and " + Cust_no_Perio + " Order by KhmcCode Asc,Ship_Main.Ship_Date Asc,Ship_Main.Ship_no Asc"; ;
             }
             if (string.IsNullOrEmpty(txt_Cust_no1.Text.Trim()) && string.IsNullOrEmpty(txt_Cust_no2.Text.Trim()))
             {
-                this.query_num = sqlString + Date_Period + " Order by KhmcCode Asc,Ship_Date Asc,Ship_Main.Ship_no Asc";
+                this.query_num = sqlString + Date_Period + " Order by KhmcCode Asc,Ship_Main.Ship_Date Asc,Ship_Main.Ship_no Asc";
             }
             DataSet ds = new DataSet();
             ds = G_SqlExecute.GetDs(this.query_num);

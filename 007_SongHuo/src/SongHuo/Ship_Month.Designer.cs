@@ -233,11 +233,11 @@ namespace SongHuo
 
             if (!string.IsNullOrEmpty(this.txt_Cust_no1.Text.Trim()) && !string.IsNullOrEmpty(this.txt_Cust_no2.Text.Trim()))
             {
-                this.query_num = strsql + pc3 + " and " + pc4 + " Order by KhmcCode Asc,Ship_Date Asc,Ship_Main.Ship_no Asc";
+                this.query_num = strsql + pc3 + " and " + pc4 + " Order by KhmcCode Asc,Ship_Main.Ship_Date Asc,Ship_Main.Ship_no Asc";
             }
             if (string.IsNullOrEmpty(this.txt_Cust_no1.Text.Trim()) && string.IsNullOrEmpty(this.txt_Cust_no2.Text.Trim()))
             {
-                this.query_num = strsql + pc3 + " Order by KhmcCode Asc,Ship_Date Asc,Ship_Main.Ship_no Asc";
+                this.query_num = strsql + pc3 + " Order by KhmcCode Asc,Ship_Main.Ship_Date Asc,Ship_Main.Ship_no Asc";
             }
 
             DataSet ds = new DataSet();

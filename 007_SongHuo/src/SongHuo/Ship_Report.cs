@@ -24,7 +24,7 @@ namespace SongHuo
         #region 当窗体关闭时触发事件
         private void Ship_Report_FormClosing(object sender, FormClosingEventArgs e)
         {
-           
+            ERP.FrmMain.frmmain.Show();
         }
         #endregion
 

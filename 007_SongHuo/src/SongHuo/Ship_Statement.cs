@@ -146,7 +146,7 @@ namespace SongHuo
                 query_num = query_num + "  and  Ship_Main.Cust_no between  '" + SqlText(this.KhmcCode1.Text.Trim()) + "' and  '" + SqlText(this.KhmcCode2.Text.Trim()) + "' ";
             }
                 query_num = query_num + "  and Ship_Main.Status='审核' and  Ship_Main.Ship_date between '" + this.dTpStart.Value.Date + "' and '" + this.dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
-                query_num = query_num + " Order by KhmcCode Asc,Ship_Date Asc,Ship_Main.Ship_no Asc";
+                query_num = query_num + " Order by KhmcCode Asc,Ship_Main.Ship_Date Asc,Ship_Main.Ship_no Asc";
             ds_Excel = G_SqlClass.GetDs(query_num);
 
             if (ds_Excel.Tables[0].Rows.Count > 0)

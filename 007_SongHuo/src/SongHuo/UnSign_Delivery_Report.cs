@@ -90,6 +90,7 @@ namespace SongHuo
 
         private void UnSign_Delivery_Report_FormClosed(object sender, FormClosedEventArgs e)
         {
+            ERP.FrmMain.frmmain.Show();
         }
 
         private void btnPrint_KeyDown(object sender, KeyEventArgs e)

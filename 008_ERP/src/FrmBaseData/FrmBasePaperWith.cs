@@ -87,9 +87,8 @@ namespace ERP.FrmBaseData
         {
             if (MessageBox.Show("确认要删除此行记录吗？", "提示信息！", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Deletes by the grid's current row index. This assumes grid rows are in the same
-                // order as the table rows.
-                this.ds1.Tables[0].Rows[this.dgv1.CurrentRow.Index].Delete();
+                // Deletes the record the current grid row shows (the grid may be sorted).
+                ((DataRowView)this.dgv1.CurrentRow.DataBoundItem).Row.Delete();
                 // Writes the deletion to the database at once. It does not wait for Save or change
                 // the button state.
                 this.da1.Update(this.ds1, "BasePaperWith");
@@ -177,8 +176,11 @@ namespace ERP.FrmBaseData
             parameter.SourceColumn = "continence";
             parameter.SourceVersion = DataRowVersion.Current;
 
-            string updateText = "Update  BasePaperWith set withmm=@withmm,withinch=@withinch,xinpapermm=@xinpapermm,niupapermm=@niupapermm,continence=@continence  where withmm=@withmm";
+            string updateText = "Update  BasePaperWith set withmm=@withmm,withinch=@withinch,xinpapermm=@xinpapermm,niupapermm=@niupapermm,continence=@continence  where withmm=@oldwithmm";
             this.da1.UpdateCommand = new SqlCommand(updateText, DatabaseConnection.UserData.connstr);
+            parameter = this.da1.UpdateCommand.Parameters.Add("@oldwithmm", SqlDbType.Decimal);
+            parameter.SourceColumn = "withmm";
+            parameter.SourceVersion = DataRowVersion.Original;
             foreach (string column in decimalColumns)
             {
                 parameter = this.da1.UpdateCommand.Parameters.Add("@" + column, SqlDbType.Decimal);
@@ -207,6 +209,7 @@ namespace ERP.FrmBaseData
 
         private void FrmBasePaperWith_FormClosed(object sender, FormClosedEventArgs e)
         {
+            ERP.FrmMain.frmmain.Show();
         }
 
         private void FrmBasePaperWith_Load(object sender, EventArgs e)

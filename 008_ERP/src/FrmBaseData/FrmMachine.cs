@@ -18,7 +18,7 @@ namespace ERP.FrmBaseData
 
         private void FrmMachine_FormClosed(object sender, FormClosedEventArgs e)
         {
-
+            ERP.FrmMain.frmmain.Show();
         }
 
         private void button8_Click(object sender, EventArgs e)

@@ -40,8 +40,9 @@ namespace ERP.FrmBaseData
             da.SelectCommand.Parameters.AddWithValue("@cmbColumn", str);
             DataSet ds = new DataSet();
             da.Fill(ds, "FrmComedownType_MingShe");
-
-
+            ClientLb_Ckmc.DisplayMember = "data";
+            ClientLb_Ckmc.ValueMember = "code";
+            ClientLb_Ckmc.DataSource = ds.Tables["FrmComedownType_MingShe"];
         }
 
         private ComboBoxA ClientLb_Ckmc = new ComboBoxA();
@@ -188,9 +189,8 @@ namespace ERP.FrmBaseData
             DialogResult dr = MessageBox.Show("确认要删除此行记录吗？", "提示信息！", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dr == DialogResult.Yes)
             {
-                // The grid row index is used as the table row index. This holds only while the
-                // grid shows every table row unsorted and in table order.
-                ds1.Tables[0].Rows[dGv.CurrentRow.Index].Delete();
+                // Deletes the record the current grid row shows (the grid may be sorted).
+                ((DataRowView)dGv.CurrentRow.DataBoundItem).Row.Delete();
 
                 // The delete is written at once, together with any other pending change in the
                 // table.
@@ -317,6 +317,7 @@ namespace ERP.FrmBaseData
 
         private void FrmWupinWulei_FormClosing(object sender, FormClosingEventArgs e)
         {
+            ERP.FrmMain.frmmain.Show();
         }
     }
 }

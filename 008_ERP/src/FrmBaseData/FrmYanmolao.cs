@@ -100,7 +100,7 @@ namespace ERP.FrmBaseData
 
         private void FrmYanmolao_FormClosed(object sender, FormClosedEventArgs e)
         {
-
+            ERP.FrmMain.frmmain.Show();
         }
 
 

@@ -58,6 +58,11 @@ namespace ERP.SystemChanShuSet
                 DataView_dGv1(txtGroupCode.Text.Trim());
 
             }
+            else
+            {
+                // Opened from the menu: no group yet, so paging starts before the first Id.
+                this.txtId.Text = "0";
+            }
             MyDataGrid_Status = true;
         }
         private void DataView_dGv1(string str_GroupCode)
@@ -322,7 +327,7 @@ namespace ERP.SystemChanShuSet
                 }
                 else
                 {
-                    ds_dGv1.Tables[0].Rows.RemoveAt(dGv1.CurrentRow.Index);
+                    ds_dGv1.Tables[0].Rows.Remove(((DataRowView)dGv1.CurrentRow.DataBoundItem).Row);
                 }
             }
         }
@@ -408,6 +413,7 @@ namespace ERP.SystemChanShuSet
 
         private void FrmGroupEdit_FormClosing(object sender, FormClosingEventArgs e)
         {
+            ERP.FrmMain.frmmain.Show();
         }
         
     }

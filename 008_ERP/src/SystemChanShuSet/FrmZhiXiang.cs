@@ -478,9 +478,8 @@ namespace ERP.SystemChanShuSet
                     // the database at once.
                     if (b5 > 1)
                     {
-                        // The grid row index is used as the table row index, which holds only
-                        // while the grid order matches the table order.
-                        ds1.Tables[0].Rows[dgv1.CurrentRow.Index].Delete();
+                        // Deletes the spec row the current grid row shows (the grid may be sorted).
+                        ((DataRowView)dgv1.CurrentRow.DataBoundItem).Row.Delete();
                         da1.Update(ds1, "ZhiXiangMinshe");
                     }
                     else
@@ -665,6 +664,7 @@ private void txtGd_KeyDown(object sender, KeyEventArgs e)
 
         private void FrmZhiXiang_FormClosed(object sender, FormClosedEventArgs e)
         {
+            ERP.FrmMain.frmmain.Show();
         }
 
         private void cmbCode1_SelectedIndexChanged(object sender, EventArgs e)
@@ -733,6 +733,8 @@ private void txtGd_KeyDown(object sender, KeyEventArgs e)
         private void FrmZhiXiang_Resize(object sender, EventArgs e)
         {
             //为了保持好的显示效果
+            // A resize before Load (Mono scales the form while it is built) has no reference size yet.
+            if (X == 0) return;
             float newx = (this.Width) / X;
             float newy = this.Height / Y;
             setControls(newx, newy, this);

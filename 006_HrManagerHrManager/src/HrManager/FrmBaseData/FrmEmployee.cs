@@ -366,8 +366,9 @@ namespace HrManager.FrmBaseData
 		//按权限控制按钮并载入数据
         private void FrmEmployee_Load(object sender, System.EventArgs e)
         {
-            // Add, Amend and Delete start disabled in the designer and stay that way at load
-            // unless CortrolButtonEnabled enables them.
+            // The form starts browsing; then the operator's rights decide Add, Amend, Delete and
+            // Query.
+            btnControl();
             commUse.CortrolButtonEnabled(this.btnAdd, this);
             commUse.CortrolButtonEnabled(this.btnAmend, this);
             commUse.CortrolButtonEnabled(this.btnDelete, this);
@@ -474,9 +475,7 @@ namespace HrManager.FrmBaseData
 
 			SqlDataAdapter myda = new SqlDataAdapter(mySql, DatabaseConnection.UserData.connstr);
 			myda.Fill(myds, "Employee");
-			// DinWeiRow, btnNext and btnFirst read cells by position in this select * result,
-			// indexes 0 to 16. Adding or reordering columns in Employee shifts every field they
-			// fill.
+			// Column 0 is UserID (the key btnDelete uses); the fields are filled by column name.
 			dsg.DataSource = myds.Tables[0];
 
 			//隐藏列头和行头
@@ -590,31 +589,14 @@ namespace HrManager.FrmBaseData
 						// current.
 						for (int i = 0; i < dsg.RowCount; i++)
 						{
-							if (dsg.Rows[i].Cells[0].Value != null)
+							if (dsg.Rows[i].Cells["OperatorCode"].Value != null)
 							{
-								if (dsg.Rows[i].Cells[0].Value.ToString() == datareader["OperatorCode"].ToString())
+								if (dsg.Rows[i].Cells["OperatorCode"].Value.ToString() == datareader["OperatorCode"].ToString())
 								{
-									// Setting CurrentCell raises SelectionChanged, which already
-									// fills the fields by name. The lines below then fill them
-									// again by position.
+									// Setting CurrentCell raises SelectionChanged only when the row
+									// changes; the fields are filled by name either way.
 									dsg.CurrentCell = dsg.Rows[i].Cells[0];//切换到相应的当前焦点
-									OperatorCode.Text = dsg[0, i].Value.ToString();
-									OperatorName.Text = dsg[1, i].Value.ToString();
-									txtDeptCode.Text = dsg[2, i].Value.ToString();
-									txtPost.Text = dsg[3, i].Value.ToString();
-									txtSalary.Text = dsg[4, i].Value.ToString();
-									txtType.Text = dsg[5, i].Value.ToString();
-									txtClassType.Text = dsg[6, i].Value.ToString();
-									txtMachine.Text = dsg[7, i].Value.ToString();
-									txtDeptMoneny.Text = dsg[8, i].Value.ToString();
-									txtWeal.Text = dsg[9, i].Value.ToString();
-									txtLaborInsurance.Text = dsg[10, i].Value.ToString();
-									txtJianbao.Text = dsg[11, i].Value.ToString();
-									txtPayMode.Text = dsg[12, i].Value.ToString();
-									txtPrice.Text = dsg[13, i].Value.ToString();
-									txtPrinting.Text = dsg[14, i].Value.ToString();
-									txtModel.Text = dsg[15, i].Value.ToString();
-									txtUnitPrice.Text = dsg[16, i].Value.ToString();
+									dsg_SelectionChanged(null, null);
 
 								}
 							}
@@ -652,46 +634,14 @@ namespace HrManager.FrmBaseData
 			{
 				dsg.CurrentCell = dsg.Rows[dsg.CurrentRow.Index + 1].Cells[0];
 			}
-			OperatorCode.Text = dsg[0, dsg.CurrentRow.Index].Value.ToString();
-			OperatorName.Text = dsg[1, dsg.CurrentRow.Index].Value.ToString();
-			txtDeptCode.Text = dsg[2, dsg.CurrentRow.Index].Value.ToString();
-			txtPost.Text = dsg[3, dsg.CurrentRow.Index].Value.ToString();
-			txtSalary.Text = dsg[4, dsg.CurrentRow.Index].Value.ToString();
-			txtType.Text = dsg[5, dsg.CurrentRow.Index].Value.ToString();
-			txtClassType.Text = dsg[6, dsg.CurrentRow.Index].Value.ToString();
-			txtMachine.Text = dsg[7, dsg.CurrentRow.Index].Value.ToString();
-			txtDeptMoneny.Text = dsg[8, dsg.CurrentRow.Index].Value.ToString();
-			txtWeal.Text = dsg[9, dsg.CurrentRow.Index].Value.ToString();
-			txtLaborInsurance.Text = dsg[10, dsg.CurrentRow.Index].Value.ToString();
-			txtJianbao.Text = dsg[11, dsg.CurrentRow.Index].Value.ToString();
-			txtPayMode.Text = dsg[12, dsg.CurrentRow.Index].Value.ToString();
-			txtPrice.Text = dsg[13, dsg.CurrentRow.Index].Value.ToString();
-			txtPrinting.Text = dsg[14, dsg.CurrentRow.Index].Value.ToString();
-			txtModel.Text = dsg[15, dsg.CurrentRow.Index].Value.ToString();
-			txtUnitPrice.Text = dsg[16, dsg.CurrentRow.Index].Value.ToString();
+			dsg_SelectionChanged(sender, e);
 
 		}
 
 		private void btnFirst_Click(object sender, System.EventArgs e)
 		{
 			dsg.CurrentCell = dsg.Rows[0].Cells[0];
-			OperatorCode.Text = dsg[0, dsg.CurrentRow.Index].Value.ToString();
-			OperatorName.Text = dsg[1, dsg.CurrentRow.Index].Value.ToString();
-			txtDeptCode.Text = dsg[2, dsg.CurrentRow.Index].Value.ToString();
-			txtPost.Text = dsg[3, dsg.CurrentRow.Index].Value.ToString();
-			txtSalary.Text = dsg[4, dsg.CurrentRow.Index].Value.ToString();
-			txtType.Text = dsg[5, dsg.CurrentRow.Index].Value.ToString();
-			txtClassType.Text = dsg[6, dsg.CurrentRow.Index].Value.ToString();
-			txtMachine.Text = dsg[7, dsg.CurrentRow.Index].Value.ToString();
-			txtDeptMoneny.Text = dsg[8, dsg.CurrentRow.Index].Value.ToString();
-			txtWeal.Text = dsg[9, dsg.CurrentRow.Index].Value.ToString();
-			txtLaborInsurance.Text = dsg[10, dsg.CurrentRow.Index].Value.ToString();
-			txtJianbao.Text = dsg[11, dsg.CurrentRow.Index].Value.ToString();
-			txtPayMode.Text = dsg[12, dsg.CurrentRow.Index].Value.ToString();
-			txtPrice.Text = dsg[13, dsg.CurrentRow.Index].Value.ToString();
-			txtPrinting.Text = dsg[14, dsg.CurrentRow.Index].Value.ToString();
-			txtModel.Text = dsg[15, dsg.CurrentRow.Index].Value.ToString();
-			txtUnitPrice.Text = dsg[16, dsg.CurrentRow.Index].Value.ToString();
+			dsg_SelectionChanged(sender, e);
 		}
 
 		private void btnLast_Click(object sender, System.EventArgs e)
