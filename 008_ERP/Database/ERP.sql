@@ -509,7 +509,6 @@ END
 GO
 INSERT INTO Employee (OperatorCode, OperatorName, Pwd) VALUES ('admin', N'系统管理员', 'admin')
 INSERT INTO Menu VALUES ('M001', N'基础资料')
-INSERT INTO Menu VALUES ('M099', N'关闭管理系统')
 GO
 -- ==== end 008_ERP core ====
 
@@ -1296,3 +1295,7 @@ INSERT INTO FrmComedownType_MingShe (cmbColumn, code, data) VALUES ('Emp_CtrlAdd
 INSERT INTO FrmComedownType_MingShe (cmbColumn, code, data) VALUES ('Emp_CtrlAdd', '02', N'不可改单价')
 GO
 -- ==== end 006_HrManager ====
+
+-- The last menu button closes the program.
+INSERT INTO Menu VALUES ('M099', N'关闭管理系统')
+GO
