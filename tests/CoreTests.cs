@@ -11,6 +11,8 @@ namespace ERP.Tests
         [Fact]
         public void StrTextBoxWritesTheFractionOfADecimal()
         {
+            // OrderSave reads the connection string once, when the type is first used.
+            Db.Start();
             OrderSave save = new OrderSave();
             Assert.Equal("12(3/8)", save.strTextBox("12.375"));
             Assert.Equal("12", save.strTextBox("12"));
