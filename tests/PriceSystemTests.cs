@@ -90,7 +90,7 @@ namespace ERP.Tests
             Db.Exec("insert into Quote (Quo_No, Quo_Date, Quo_Cust_no, Quo_Cust_Name, Quo_Currency, Quo_Paper, papermass, lenbe, Quo_Sale_Price, Quo_youwei_price) values ('BJ900', @p0, 'PQ02', @p1, @p2, 'K7C', 'K/C/K', 'C', 2.25, 2)",
                 DateTime.Today.AddDays(-3), "查询客户", "人民币");
             Form form = Erp.OpenScreen("M006", "FrmPrice");
-
+            PropertyClass.AList.Clear();
             Ui.Run(() => Ui.Click(Ui.Find<Button>(form, "btnQuery")), dialog =>
             {
                 Ui.Find<DateTimePicker>(dialog, "StartDate").Value = DateTime.Today.AddDays(-10);
