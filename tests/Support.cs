@@ -153,8 +153,6 @@ namespace ERP.Tests
             Db.Start();
             PropertyClass.SendCodeValue = "admin";
             PropertyClass.SendNameValue = "系统管理员";
-            // A new session: nothing left over from a dialog of an earlier test.
-            PropertyClass.AList.Clear();
         }
 
         /// <summary>
