@@ -27,9 +27,8 @@ namespace ERP.Tests
 
             PropertyClass.SendNameValue = "";
             login.txtPwd.Text = "admin";
-            FrmMain shown = null;
             List<string> messages = Ui.Run(() => Ui.Click(login.btnLogin));
-            shown = FrmMain.frmmain;
+            FrmMain shown = FrmMain.frmmain;
             Assert.Equal("系统管理员", PropertyClass.SendNameValue);
             Assert.Equal(new[] { "你电脑运行空间不足，请整理你电脑系统资料!" }, messages);
             Assert.True(login.IsDisposed);
