@@ -87,6 +87,7 @@ namespace ERP.Tests
                 Ui.Click(Ui.Find<Button>(q, "btnSelect"));
             });
             Assert.Equal(3, listed);
+            Assert.True(open.Enabled);
             DataGridView grid = Ui.Find<DataGridView>(open, "dGv_Invoice");
             Assert.Equal("IVA客户", Ui.Find<TextBox>(open, "KhmcName").Text);
             foreach (DataGridViewRow r in grid.Rows) r.Cells["checkTrue"].Value = r.Cells["Ship_no"].Value.ToString() == "IA-2";

@@ -80,6 +80,14 @@ namespace ERP.Tests
             Assert.Equal(1, grid.Rows.Count);
             Assert.Contains("删除成功", Ui.Run(() => Ui.Click(Ui.Find<Button>(form, "btnDelete"))));
             Assert.Equal(0, Db.Query("select * from Quote where Quo_Cust_no='PQ01'").Rows.Count);
+
+            // 新增 then picking the same customer again keeps its code and name.
+            Ui.Click(Ui.Find<Button>(form, "btnAdd"));
+            cust.SelectedIndex = cust.FindStringExact("PQ01");
+            Ui.Click(Ui.Find<Button>(form, "btnAdd_Danbe"));
+            SetCell(grid, 0, "Quo_Paper", "K3A");
+            Assert.Contains("保存成功", Ui.Run(() => Ui.Click(Ui.Find<Button>(form, "btnSave"))));
+            Assert.Equal("报价客户", Db.Scalar("select Quo_Cust_Name from Quote where Quo_Cust_no='PQ01' and Quo_Paper='K3A'"));
             form.Hide();
         }
 

@@ -210,7 +210,7 @@ namespace Invoice
                     // QueryKhmc reads AList[0] to preselect this customer the next time the dialog
                     // loads.
                     ERP.PropertyClass.AList.Add(KhmcCode.Text.Trim());
-                    this.Hide();
+                    this.DialogResult = DialogResult.OK;
 
                 }
                 else

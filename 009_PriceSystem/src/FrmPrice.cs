@@ -145,6 +145,7 @@ namespace PriceSystem
             Quo_no_Status = 0;
             ControlStatus();
             Quo_No.Text = "";
+            Quo_Cust_no.SelectedIndex = -1;
             Quo_Cust_no.Text = "";
             Quo_Cust_Name.Text = "";
             // Clear removes the rows but keeps the table and its columns, so the grid stays bound

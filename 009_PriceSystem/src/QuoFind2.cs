@@ -139,11 +139,13 @@ namespace PriceSystem
             this.label1.Size = new Size(0x35, 12);
             this.label1.TabIndex = 9;
             this.label1.Text = "开始日期";
+            this.EndDate.CustomFormat = "yyyy-MM-dd";
             this.EndDate.Format = DateTimePickerFormat.Custom;
             this.EndDate.Location = new Point(0x8f, 0x49);
             this.EndDate.Name = "EndDate";
             this.EndDate.Size = new Size(0x93, 0x15);
             this.EndDate.TabIndex = 8;
+            this.StartDate.CustomFormat = "yyyy-MM-dd";
             this.StartDate.Format = DateTimePickerFormat.Custom;
             this.StartDate.Location = new Point(0x8f, 0x19);
             this.StartDate.Name = "StartDate";

@@ -15,7 +15,7 @@ namespace ERP.Sell_Manager_System
         {
             { "txtOrderhm", "订单号" }, { "dateSdy", "接单日期" }, { "KhmcCode", "客户编号" }, { "KhmcName", "客户名称" },
             { "txtKhdh", "客户单号" }, { "txtCpbh", "产品编号" }, { "txtBoxPm", "品名" }, { "txtScc", "规格" },
-            { "txtSdsl", "数量" }, { "txtSj", "单价" }, { "txtZj", "金额" }, { "Zt", "状态" }
+            { "txtSdsl", "数量" }, { "txtSj", "单价" }, { "txtZj", "纸质" }, { "Zt", "状态" }
         };
 
         private readonly Panel panFields = new Panel();
