@@ -55,7 +55,7 @@ namespace ERP.Sell_Manager_System
             using (SqlConnection con = new SqlConnection(PropertyClass.GetConStr))
             using (SqlDataAdapter da = new SqlDataAdapter(
                 "select txtOrderhm as 订单号,dateSdy as 接单日期,KhmcCode as 客户编号,KhmcName as 客户名称,txtCpbh as 产品编号," +
-                "txtBoxPm as 品名,txtScc as 规格,txtSdsl as 数量,txtSj as 单价,txtZj as 金额,Zt as 状态 from Orders " +
+                "txtBoxPm as 品名,txtScc as 规格,txtSdsl as 数量,txtSj as 单价,txtZj as 纸质,Zt as 状态 from Orders " +
                 "where txtOrderhm like @hm and (KhmcCode like @kh or KhmcName like @kh) order by txtOrderhm", con))
             {
                 da.SelectCommand.Parameters.AddWithValue("@hm", "%" + txtOrderhm.Text.Trim() + "%");
