@@ -271,13 +271,12 @@ namespace Invoice
         private void btnDel_Click(object sender, EventArgs e)
         {
             // Runs from the last row down because a deleted DataRow leaves the DefaultView and the
-            // rows after it shift up. The grid row index is used as the table row index, which
-            // holds only while the view shows the table rows in table order.
+            // rows after it shift up. Each grid row deletes the DataRow it is bound to.
             for (int i = dGv_Invoice.Rows.Count; i > 0; i--)
             {
                 if (Convert.ToBoolean(dGv_Invoice.Rows[i - 1].Cells["checktrue"].Value))
                 {
-                    PropertyClass.Bs_ds.Tables["dt2"].Rows[i - 1].Delete();
+                    ((DataRowView)dGv_Invoice.Rows[i - 1].DataBoundItem).Row.Delete();
                 }
             }
             Invoice_Amount();
