@@ -94,7 +94,7 @@ namespace Invoice
   
         private void dGv_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dGv.CurrentRow == null)
+            if (dGv.CurrentRow == null || e.RowIndex < 0)
                 return;
             // Clicking any cell toggles every line of the same delivery note, so a note is marked
             // or unmarked as a whole; the row colour follows the mark.
@@ -180,32 +180,27 @@ namespace Invoice
                 int TotalRecds = Convert.ToInt32(dGv.Rows.Count);
                 if (TotalRecds > 0)
                 {
-                    List<string> listRow = new List<string>();
-                    int TotalRows = ERP.PropertyClass.Bs.Tables["dt1"].Rows.Count;
-                    // Grid row a is read as dt1 row a, so the grid must show dt1 rows in table
-                    // order for the right lines to be passed on.
+                    List<DataRow> listRow = new List<DataRow>();
+                    int TotalRows = dGv.Rows.Count;
+                    // Each marked grid row is mapped to its own dt1 row through the bound item,
+                    // so sorting or earlier deletions do not change which lines are passed on.
                     for (int a = 0; a < TotalRows; a++)
                     {
-                        if (Convert.ToBoolean(dGv.Rows[a].Cells["checktrue"].Value) == true)
+                        if (Convert.ToBoolean(dGv.Rows[a].Cells["checktrue"].Value) == true && dGv.Rows[a].DataBoundItem is DataRowView)
                         {
-                            listRow.Add(a.ToString());
+                            listRow.Add(((DataRowView)dGv.Rows[a].DataBoundItem).Row);
                         }
                     }
                     for (int i = 0; i < listRow.Count; i++)
                     {
-                        int j1 = Convert.ToInt32(listRow[i].ToString());
                         // Marked rows are copied into dt2 before they are deleted from dt1 below;
                         // dt2 must already exist in Bs_ds.
-                        ERP.PropertyClass.Bs_ds.Tables["dt2"].ImportRow(ERP.PropertyClass.Bs.Tables["dt1"].Rows[j1]);
+                        ERP.PropertyClass.Bs_ds.Tables["dt2"].ImportRow(listRow[i]);
                     }
-                    // Walks from the last row back, so removing a row does not shift the index of
-                    // rows still to be checked.
-                    for (int j = dGv.Rows.Count; j > 0; j--)
+                    // Walks from the last marked row back.
+                    for (int j = listRow.Count; j > 0; j--)
                     {
-                        if (Convert.ToBoolean(dGv.Rows[j - 1].Cells["checktrue"].Value) == true)
-                        {
-                            ERP.PropertyClass.Bs.Tables["dt1"].Rows[j - 1].Delete();
-                        }
+                        listRow[j - 1].Delete();
                     }
                     // QueryKhmc reads AList[0] to preselect this customer the next time the dialog
                     // loads.
