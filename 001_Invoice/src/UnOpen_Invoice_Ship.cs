@@ -66,14 +66,14 @@ namespace Invoice
         {
             if (MyDataGrid_Status == true)
             {
-                this.KhmcName1.Text = txt_Cust_no1.SelectedValue.ToString();
+                this.KhmcName1.Text = Convert.ToString(txt_Cust_no1.SelectedValue);
             }
         }
         private void txt_Cust_no2_SelectedValueChanged(object sender, EventArgs e)
         {
             if (MyDataGrid_Status == true)
             {
-                this.KhmcName2.Text = txt_Cust_no2.SelectedValue.ToString();
+                this.KhmcName2.Text = Convert.ToString(txt_Cust_no2.SelectedValue);
             }
         }
         private void txt_Cust_no1_Leave(object sender, EventArgs e)
@@ -161,7 +161,7 @@ namespace Invoice
                 // The start bound is midnight of the start day, and the end bound is the end
                 // date's text joined in SQL to ' 23:59:59.000', so the whole end day is included.
                 // For example, a shipment at 18:30 on the end date falls inside the range.
-                string s_Ship_date = "   Ship_Main.Ship_date between '" + dTpStart.Value.Date + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
+                string s_Ship_date = "   Ship_Main.Ship_date between '" + dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
                 // BETWEEN includes both ends and compares the codes as text, so the first code
                 // should sort before the second.
                 string s_Cust_no = "  Ship_Main.Cust_no between  '" + txt_Cust_no1.Text.Trim().Replace("'", "''") + "' and  '" + txt_Cust_no2.Text.Trim().Replace("'", "''") + "'  ";
@@ -221,7 +221,7 @@ namespace Invoice
             if (rBtExcel.Checked == true)
             {
 
-                string s_Ship_date = "   Ship_Main.Ship_date between '" + dTpStart.Value.Date + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
+                string s_Ship_date = "   Ship_Main.Ship_date between '" + dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
                 string s_Cust_no = "  Ship_Main.Cust_no between  '" + txt_Cust_no1.Text.Trim().Replace("'", "''") + "' and  '" + txt_Cust_no2.Text.Trim().Replace("'", "''") + "' ";
                 string s_Invoice = " and Ship_Main.Invoice_no  is null  and Ret_Date  is not  NULL ";
                 // Columns carry Chinese aliases that become the spreadsheet headings. Each Orders
