@@ -166,7 +166,7 @@ namespace DraleVik
 		}
 		private void InitItems()
 		{
-			_drDisplay = _dtSource.Select();
+			_drDisplay = (_dtSource == null) ? null : _dtSource.Select();
 		}
 	}
 }
