@@ -250,8 +250,8 @@ namespace MyOrderSave
             // Errors from opening or executing are not caught here and reach the caller. The
             // method never returns false.
             con.Open();
-            Save_cmd.ExecuteNonQuery();
-            con.Close();
+            try { Save_cmd.ExecuteNonQuery(); }
+            finally { con.Close(); }
             return true;
         }
 
@@ -283,6 +283,7 @@ namespace MyOrderSave
             }
             catch
             { return null; }
+            finally { con.Close(); }
         }
 
        
