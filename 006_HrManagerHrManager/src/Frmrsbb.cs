@@ -449,8 +449,8 @@ namespace HrManager.HrManager
                 da7 = new SqlDataAdapter(SqlChaxun7, DatabaseConnection.UserData.connstr);
                 da7.SelectCommand.Parameters.AddWithValue("@start", StartDate.Value);
                 da7.SelectCommand.Parameters.AddWithValue("@end", EndDate.Value);
-                da7.Fill(ds8, "ZFJL");
-                cr7.SetDataSource(ds8);
+                da7.Fill(ds7, "ZFJL");
+                cr7.SetDataSource(ds7);
                 FrmZFJL_ALL v = new FrmZFJL_ALL(this);
                 v.ShowDialog();
                 this.Close();
