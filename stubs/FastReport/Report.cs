@@ -35,8 +35,6 @@ namespace FastReport
             return new DataSourceBase { Name = alias };
         }
 
-        public void PrintPrepared() { }
-
         public void Show() { Write("Show"); }
 
         public void Design() { Write("Design"); }

@@ -112,7 +112,6 @@ namespace SongHuo
                         Report report = new Report();
                         report.Load(Application.StartupPath + "\\Reports\\" + strReportName + ".frx");
                         report.RegisterData(ds_ds);
-                        report.PrintPrepared();
                         report.PrintSettings.ShowDialog = false;
                         report.Print();
                         report.Dispose();
