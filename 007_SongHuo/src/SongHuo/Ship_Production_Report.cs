@@ -34,7 +34,7 @@ namespace SongHuo
                 // The end date gets ' 23:59:59.000' appended inside SQL so deliveries at any time
                 // on the last chosen day still match. An end date of day D becomes 'D
                 // 23:59:59.000'.
-                string sqlDate = "   Ship_Main.Ship_date between '" + dTpStart.Value.Date + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
+                string sqlDate = "   Ship_Main.Ship_date between '" + dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
                 // BETWEEN includes both ends and compares codes as strings. Doubling each quote
                 // keeps a code that contains an apostrophe inside one literal.
                 string sqlKhmcCode = "  Ship_Main.Cust_no between  '" + txt_Cust_no1.Text.Trim().Replace("'", "''") + "' and  '" + txt_Cust_no2.Text.Trim().Replace("'", "''") + "' ";
@@ -95,7 +95,7 @@ namespace SongHuo
                 // Same date and customer rules as the preview; only the column list differs.
                 if (rBtExcel.Checked == true)
                 {
-                    string sqlDate2 = "   Ship_Main.Ship_date between '" + dTpStart.Value.Date + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
+                    string sqlDate2 = "   Ship_Main.Ship_date between '" + dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
                     string sqlKhmcCode2 = "  Ship_Main.Cust_no between  '" + txt_Cust_no1.Text.Trim().Replace("'", "''") + "' and  '" + txt_Cust_no2.Text.Trim().Replace("'", "''") + "' ";
 
                     //Excel/Query
