@@ -45,7 +45,7 @@ namespace SongHuo
             string strName;
             // The start day goes in at midnight, and the end day is extended in SQL to '
             // 23:59:59.000', so notes from any time on the end day are included.
-            date = "   Ship_Main.Ship_date between '" + this.dTpStart.Value.Date + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";//时间
+            date = "   Ship_Main.Ship_date between '" + this.dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";//时间
             // Doubling single quotes keeps a code that contains ' inside the SQL literal. BETWEEN
             // includes both codes and compares them as text.
             conid = "  Ship_Main.Cust_no between  '" + txt_Cust_no1.Text.Trim().Replace("'", "''") + "' and  '" + txt_Cust_no2.Text.Trim().Replace("'", "''") + "' ";//客户编号
@@ -99,7 +99,7 @@ namespace SongHuo
             // The radio buttons share groupBox1, so only one of the two branches runs per click.
             if (rBtExcel.Checked)
             {
-                date = "   Ship_Main.Ship_date between '" + this.dTpStart.Value.Date + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";//时间
+                date = "   Ship_Main.Ship_date between '" + this.dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";//时间
                 conid = "  Ship_Main.Cust_no between  '" + txt_Cust_no1.Text.Trim().Replace("'", "''") + "' and  '" + txt_Cust_no2.Text.Trim().Replace("'", "''") + "' ";//客户编号
                 // These Chinese aliases become the spreadsheet column headers. Each Orders
                 // subquery below must match at most one order per txtOrderhm. The zshkEdit lookup
