@@ -29,6 +29,10 @@ namespace ERP.FrmBaseData
             Keys key = (keyData & Keys.KeyCode);
             if (key == Keys.Enter) 
             {
+                if (CurrentCell == null)
+                {
+                    return base.ProcessRightKey(keyData);
+                }
                 // In a one-row grid, Enter in the last column returns to the first cell of the
                 // same row.
                 if (CurrentCell.ColumnIndex == this.ColumnCount - 1 && this.RowCount == 1)
