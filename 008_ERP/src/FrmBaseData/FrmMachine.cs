@@ -426,7 +426,7 @@ namespace ERP.FrmBaseData
                         }
                     }
                 }
-
+                read.Close();
             }
 
         }
@@ -639,7 +639,7 @@ namespace ERP.FrmBaseData
         {
             // Moves only while a next row exists. Index + 1 equal to RowCount means the last row
             // is current.
-            if (this.dgv.CurrentRow.Index+1 < this.dgv.RowCount)
+            if (this.dgv.CurrentRow != null && this.dgv.CurrentRow.Index+1 < this.dgv.RowCount)
             {
                 this.dgv.CurrentCell = this.dgv.Rows[this.dgv.CurrentRow.Index + 1].Cells[0];
                 ViewText();
@@ -649,7 +649,7 @@ namespace ERP.FrmBaseData
         private void btnPreviou_Click(object sender, EventArgs e)
         {
             // Moves only while a previous row exists; at row 0 nothing happens.
-            if (this.dgv.CurrentRow.Index - 1 >= 0)
+            if (this.dgv.CurrentRow != null && this.dgv.CurrentRow.Index - 1 >= 0)
             {
                 this.dgv.CurrentCell = this.dgv.Rows[this.dgv.CurrentRow.Index - 1].Cells[0];
                 ViewText();
