@@ -390,6 +390,8 @@ namespace ERP.FrmBaseData
         private void btnCancle_Click(object sender, EventArgs e)
         {
             btnControl();
+            Textfalse();
+            dGv_SelectionChanged(dGv, EventArgs.Empty);
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -530,7 +532,6 @@ namespace ERP.FrmBaseData
                 DatabaseConnection.UserData.connstr.Open();
                 deleteCommand.ExecuteNonQuery();
                 DataGrid(cmbDfl.Text.Trim(), cmbZfl.Text.Trim());
-                btnControl();
             }
         }
 
@@ -594,7 +595,6 @@ namespace ERP.FrmBaseData
             while (myReader.Read())
             {
                 cmbKcwzName.Text = myReader["data"].ToString();
-                cmbKcdwName.Text = null;
             }
             myReader.Close();
         }
