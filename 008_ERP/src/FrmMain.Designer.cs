@@ -209,7 +209,7 @@ namespace ERP
                {
                    p = new Point(35, 83 + i * (400 / (intT/2)));
                }else{
-                   p = new Point(620,83+(i-intT/2)*(400/(intT/2)));
+                   p = new Point(620,83+(i-intT/2)*(400/Math.Max(1, intT/2)));
                }
                btn.Location = p;                 
                panel1.Controls.Add(btn);
