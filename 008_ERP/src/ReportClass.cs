@@ -73,11 +73,21 @@ namespace ERP
             {
                 // Values go in by column position, and DBNull formats as an empty string. An empty
                 // table still yields the field blocks with no rows.
-                sb.AppendFormat(sbData.ToString(), drReport.ItemArray);
+                sb.AppendFormat(sbData.ToString(), EscapeValues(drReport.ItemArray));
             }
             sb.AppendLine(Resource1.str12);
             sb.AppendLine(Resource1.str13);
             return sb.ToString();
+        }
+
+        private static object[] EscapeValues(object[] items)
+        {
+            object[] values = new object[items.Length];
+            for (int i = 0; i < items.Length; i++)
+            {
+                values[i] = System.Security.SecurityElement.Escape(string.Format("{0}", items[i]));
+            }
+            return values;
         }
 
         /// <summary>
