@@ -195,6 +195,7 @@ namespace PriceSystem
             {
                 
                 // The box name shown is the selected item's bound value.
+                if (cmbSy.SelectedValue == null) return;
                 cmbSyname.Text = cmbSy.SelectedValue.ToString();
                 
                    // The price is recalculated before the formula boxes are refreshed.
@@ -373,9 +374,15 @@ namespace PriceSystem
         void Id_UpdateData()
         {
             string sql;
-            // ChaiPrice is written unquoted as a number, so Convert.ToDecimal throws if the text
+            // ChaiPrice is written unquoted as a number, so nothing is saved if the text
             // is not numeric. The other values are quoted.
-            sql = " Update Bussiness_Quote set txtBoxPm='" + SqlQuote(txtBoxPm.Text.Trim()) + "',txtZj='" + SqlQuote(txtZj.Text.Trim()) + "', ChaiPrice=" + Convert.ToDecimal(ChaiPrice.Text.Trim()) + "";
+            decimal chaiPrice;
+            if (!decimal.TryParse(ChaiPrice.Text.Trim(), out chaiPrice))
+            {
+                MessageBox.Show("柴刀单价必须为数字");
+                return;
+            }
+            sql = " Update Bussiness_Quote set txtBoxPm='" + SqlQuote(txtBoxPm.Text.Trim()) + "',txtZj='" + SqlQuote(txtZj.Text.Trim()) + "', ChaiPrice=" + chaiPrice + "";
             sql = sql + ",QuoteReMark='" + SqlQuote(QuoteRemark.Text.Trim()) + "',ZsccL='" + SqlQuote(ZsccL.Text.Trim()) + "',ZsccW='" + SqlQuote(ZsccW.Text.Trim()) + "',ZsccH='" + SqlQuote(ZsccH.Text.Trim()) + "',";
             sql = sql + " cmbLb='" + SqlQuote(cmbLb.Text.Trim()) + "',cmbSy='" + SqlQuote(cmbSy.Text.Trim()) + "',cmbSyname='" + SqlQuote(cmbSyname.Text.Trim()) + "',Zbname='" + SqlQuote(ZbName.Text.Trim()) + "',";
             sql = sql + " txtSj='" + SqlQuote(txtSj.Text.Trim()) + "', papermass='" + SqlQuote(papermass.Text.Trim()) + "' ";
@@ -488,9 +495,9 @@ namespace PriceSystem
         */
         private void ChaiPrice_Leave(object sender, EventArgs e)
         {
-            // An empty price becomes "0.00", so the conversion below gets a number. Non-numeric
-            // text still makes it throw.
-            if (string.IsNullOrEmpty(ChaiPrice.Text.Trim()))
+            // An empty or non-numeric price becomes "0.00", so the conversion below gets a number.
+            double chaiPrice;
+            if (!double.TryParse(ChaiPrice.Text.Trim(), out chaiPrice))
             {
                 ChaiPrice.Text = "0.00";
             }
