@@ -129,7 +129,7 @@ namespace Invoice
         {
             if (DataGridStatus)
             {
-                KhmcName.Text = KhmcCode.SelectedValue.ToString();
+                KhmcName.Text = Convert.ToString(KhmcCode.SelectedValue);
                 DataView(KhmcCode.Text.Trim());
             }
         }

@@ -53,7 +53,7 @@ namespace Invoice
         {
             if (MyDataGrid_Status)
             {
-                KhmcName1.Text = txt_Cust_no1.SelectedValue.ToString();
+                KhmcName1.Text = Convert.ToString(txt_Cust_no1.SelectedValue);
             }
         }
 
@@ -61,7 +61,7 @@ namespace Invoice
         {
             if (MyDataGrid_Status)
             {
-                KhmcName2.Text = txt_Cust_no2.SelectedValue.ToString();
+                KhmcName2.Text = Convert.ToString(txt_Cust_no2.SelectedValue);
             }
         }
         private void txt_Cust_no1_Leave(object sender, EventArgs e)

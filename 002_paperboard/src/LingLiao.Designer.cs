@@ -1937,7 +1937,7 @@ namespace paperboard
         {
             if (MyDataGrid_Status == true)
             {
-                ckName.Text = ckb.SelectedValue.ToString();
+                ckName.Text = Convert.ToString(ckb.SelectedValue);
             }
         }
 

@@ -307,7 +307,7 @@ namespace SongHuo
             {
                 // This runs only after loading has finished. It copies the selected value into the
                 // read-only name box.
-                KhmcName1.Text = txt_Cust_no1.SelectedValue.ToString();
+                KhmcName1.Text = Convert.ToString(txt_Cust_no1.SelectedValue);
             }
         }
         private void txt_Cust_no2_SelectedValueChanged(object sender, EventArgs e)
@@ -316,7 +316,7 @@ namespace SongHuo
             {
                 // This is the same as for the first box, but for the upper bound of the customer
                 // range.
-                KhmcName2.Text = txt_Cust_no2.SelectedValue.ToString();
+                KhmcName2.Text = Convert.ToString(txt_Cust_no2.SelectedValue);
             }
         }
         private void txt_Cust_no1_Leave(object sender, EventArgs e)

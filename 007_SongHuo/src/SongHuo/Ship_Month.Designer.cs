@@ -61,7 +61,7 @@ namespace SongHuo
         {
             if (MyDataGrid_Status == true)
             {
-                this.KhmcName1.Text = txt_Cust_no1.SelectedValue.ToString();
+                this.KhmcName1.Text = Convert.ToString(txt_Cust_no1.SelectedValue);
             }
         }
 
@@ -69,7 +69,7 @@ namespace SongHuo
         {
             if (MyDataGrid_Status == true)
             {
-                this.KhmcName2.Text = txt_Cust_no2.SelectedValue.ToString();
+                this.KhmcName2.Text = Convert.ToString(txt_Cust_no2.SelectedValue);
             }
         }
 

@@ -181,7 +181,7 @@ namespace SongHuo
             if (MyDataGrid_Status == true)
             {
                 // Ignored during form load; see MyDataGrid_Status in the Load handler.
-                KhmcName1.Text = txt_Cust_no1.SelectedValue.ToString();
+                KhmcName1.Text = Convert.ToString(txt_Cust_no1.SelectedValue);
             }
         }
 
@@ -189,7 +189,7 @@ namespace SongHuo
         {
             if (MyDataGrid_Status == true)
             {
-                KhmcName2.Text = txt_Cust_no2.SelectedValue.ToString();
+                KhmcName2.Text = Convert.ToString(txt_Cust_no2.SelectedValue);
             }
         }
 

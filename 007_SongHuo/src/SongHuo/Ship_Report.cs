@@ -195,14 +195,14 @@ namespace SongHuo
             // This runs only after Load has finished binding.
             if (MyDataGrid_Status)
             {
-                KhmcName1.Text = txt_Cust_no1.SelectedValue.ToString();
+                KhmcName1.Text = Convert.ToString(txt_Cust_no1.SelectedValue);
             }
         }
         private void txt_Cust_no2_SelectedValueChanged(object sender, EventArgs e)
         {
             if (MyDataGrid_Status)
             {
-                KhmcName2.Text = txt_Cust_no2.SelectedValue.ToString();
+                KhmcName2.Text = Convert.ToString(txt_Cust_no2.SelectedValue);
             }
         }
         #endregion

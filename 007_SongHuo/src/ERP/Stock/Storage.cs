@@ -150,7 +150,7 @@ namespace ERP.Stock
         private void Car_no_SelectedValueChanged(object sender, EventArgs e)
         {
             if (MyDataGrid_Status == true)
-                Car_Name.Text = Car_no.SelectedValue.ToString();            
+                Car_Name.Text = Convert.ToString(Car_no.SelectedValue);            
         }
 
         private void dGvStorage_MouseUp(object sender, MouseEventArgs e)
