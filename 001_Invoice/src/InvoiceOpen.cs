@@ -284,7 +284,7 @@ namespace Invoice
 
         private void dGv_Invoice_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dGv_Invoice.CurrentRow == null) { return; }
+            if (dGv_Invoice.CurrentRow == null || e.RowIndex < 0) { return; }
             string shipno = dGv_Invoice.CurrentRow.Cells["Ship_no"].Value.ToString();
             // Toggles every row with the same Ship_no, so a delivery note is always selected or
             // cleared as a whole.

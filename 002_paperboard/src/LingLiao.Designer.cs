@@ -1740,6 +1740,7 @@ namespace paperboard
 
         private void dGvTwo_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (Convert.ToBoolean(dGvTwo.Rows[dGvTwo.CurrentRow.Index].Cells[0].Value))
             {
                 dGvTwo.Rows[dGvTwo.CurrentRow.Index].Cells[0].Value = false;

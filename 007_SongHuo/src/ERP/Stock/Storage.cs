@@ -38,6 +38,7 @@ namespace ERP.Stock
 
         private void dGvStorage_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
 
             // The join returns one row per shipment detail, so clicking any row ticks or unticks
             // every row with the same Ship_no, keeping a shipment's lines selected together.
