@@ -468,6 +468,7 @@ namespace ERP.FrmBaseData
                         }
                     }
                 }
+                drCode.Close();
             }
         }
 

@@ -603,6 +603,7 @@ namespace HrManager.FrmBaseData
 						}
 					}
 				}
+				datareader.Close();
 			}
 		}
 		//检索Code是否存在
