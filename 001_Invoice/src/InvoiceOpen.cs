@@ -354,7 +354,7 @@ namespace Invoice
                 }
                 string sqlStr = "insert into Invoice(Invoice_no,Invoice_Date, KhmcCode, KhmcName, txtInvoiceOpenName,txtPriceDecimal,Invoice_Print_Type, MonenyTypeCode,";
                 sqlStr += " MonenyTypeName, Ship_no, Ship_Date, txtOrderhm, txtKhdh, txtZj, cmbSyname, txtBoxPm, txtScc, Ship_Qty, txtSj,Twei,";
-                sqlStr += " ReceiveNo,Add_User) values('" + SqlText(nvoiceID) + "','" + Invoice_Date.Value + "',";
+                sqlStr += " ReceiveNo,Add_User) values('" + SqlText(nvoiceID) + "','" + Invoice_Date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "',";
                 sqlStr += " '" + SqlText(KhmcCode.Text.Trim()) + "','" + SqlText(KhmcName.Text.Trim()) + "','" + SqlText(txtInvoiceOpenName.Text.Trim()) + "'," + priceDecimal;
                 sqlStr += ",'" + SqlText(Invoice_Print_Type.Text.Trim()) + "','" + SqlText(MonenyTypeCode.Text.Trim()) + "','" + SqlText(MonenyTypeName.Text.Trim()) + "',";
                 sqlStr += " '" + SqlText(dGv_Invoice.Rows[i].Cells["Ship_no"].Value) + "','" + SqlText(dGv_Invoice.Rows[i].Cells["Ship_Date"].Value) + "','" + SqlText(dGv_Invoice.Rows[i].Cells["txtOrderhm"].Value) + "',";

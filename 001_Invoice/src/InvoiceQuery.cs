@@ -67,7 +67,7 @@ namespace Invoice
             }
             // The end date is sent as yyyy-MM-dd with 23:59:59.000 appended in SQL, so the whole
             // end day is included: an end day D matches rows up to D 23:59:59.000.
-            str1 = " where Ship_Main.Invoice_no is NULL and " + str_RetDate + "  and KhmcCode='" + KhmcCode.Text.Trim().Replace("'", "''") + "'and  Ship_Main.Ship_Date  " + " between  '" + dTpStartDate.Value.Date + "' and '" + dTpEndDate.Value.ToString("yyyy-MM-dd") + "'+' 23:59:59.000'  Order by Ship_Detail.Ship_no Asc,Ship_Detail_Id  Asc";
+            str1 = " where Ship_Main.Invoice_no is NULL and " + str_RetDate + "  and KhmcCode='" + KhmcCode.Text.Trim().Replace("'", "''") + "'and  Ship_Main.Ship_Date  " + " between  '" + dTpStartDate.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEndDate.Value.ToString("yyyy-MM-dd") + "'+' 23:59:59.000'  Order by Ship_Detail.Ship_no Asc,Ship_Detail_Id  Asc";
 
             str = " where " + str_RetDate + " and  Ship_Main.Ship_no like '" + Ship_no1.Text.Trim().Replace("'", "''") + "%'  and Ship_Main.Invoice_no is NULL and KhmcCode='" + KhmcCode.Text.Trim().Replace("'", "''") + "' ";
             str += " Order by Ship_Detail.Ship_no Asc,Ship_Detail_Id  Asc";

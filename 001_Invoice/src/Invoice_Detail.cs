@@ -64,7 +64,7 @@ namespace Invoice
                 // Here Ship_Date is returned as yyyy-mm-dd text, while the filtered branch returns
                 // it as datetime. The date pickers and the start month are returned as constant
                 // columns on every row.
-                query_Detail_Str = "select KhmcCode,Ship_no," + "Convert(varchar(100),Ship_Date,23) as Ship_Date,'" + "" + dTpStartDate.Value.Date + "" + "'" + " as dTpStartDate,'" + "" + dTpEndDate.Value + "" + "'" + " as dTpEndDate,month(" + "'" + dTpStartDate.Value.Date + "'" + ") as mon,txtOrderhm,txtBoxPm,txtKhdh,txtZj,cmbSyname,txtScc,Ship_Qty,txtSj,Invoice_Date,Invoice_no,Twei,(Ship_Qty*txtSj) as Amount,'" + SqlText(ERP.PropertyClass.SendNameValue) + "' as Invoice_AddUser," + query_KhxxStr+" "+"" + "from Invoice where Invoice_Date between '" + dTpStartDate.Value.Date + "' and '" + dTpEndDate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' Order by KhmcCode,Ship_Date Asc";
+                query_Detail_Str = "select KhmcCode,Ship_no," + "Convert(varchar(100),Ship_Date,23) as Ship_Date,'" + "" + dTpStartDate.Value.Date + "" + "'" + " as dTpStartDate,'" + "" + dTpEndDate.Value + "" + "'" + " as dTpEndDate,month(" + "'" + dTpStartDate.Value.Date.ToString("yyyy-MM-dd") + "'" + ") as mon,txtOrderhm,txtBoxPm,txtKhdh,txtZj,cmbSyname,txtScc,Ship_Qty,txtSj,Invoice_Date,Invoice_no,Twei,(Ship_Qty*txtSj) as Amount,'" + SqlText(ERP.PropertyClass.SendNameValue) + "' as Invoice_AddUser," + query_KhxxStr+" "+"" + "from Invoice where Invoice_Date between '" + dTpStartDate.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEndDate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' Order by KhmcCode,Ship_Date Asc";
             }
             else
             {
@@ -72,7 +72,7 @@ namespace Invoice
                 string query_str_ywy = " where KhmcCode between   '" + SqlText(KhmcCode1.Text.Trim()) + "' and   '" + SqlText(KhmcCode2.Text.Trim()) + "'  ";
                 // The end day is widened to 23:59:59.000 so invoices stamped during that last day
                 // are included.
-                query_Detail_Str = "select KhmcCode,Ship_no," + "convert(datetime,Ship_Date) as Ship_Date,'" + "" + dTpStartDate.Value.Date + "" + "'" + " as dTpStartDate,'" + "" + dTpEndDate.Value + "" + "'" + " as dTpEndDate,month(" + "'" + dTpStartDate.Value.Date + "'" + ") as mon,txtOrderhm,txtBoxPm,txtKhdh,txtZj,cmbSyname,txtScc,Ship_Qty,txtSj,Invoice_Date,Invoice_no,Twei,(Ship_Qty*txtSj) as Amount,'" + SqlText(ERP.PropertyClass.SendNameValue) + "' as Invoice_AddUser," + query_KhxxStr + " " + "from Invoice " + "" + query_str_ywy + " and Invoice_Date between '" + dTpStartDate.Value.Date + "' and '" + dTpEndDate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' Order by KhmcCode,Ship_Date Asc";
+                query_Detail_Str = "select KhmcCode,Ship_no," + "convert(datetime,Ship_Date) as Ship_Date,'" + "" + dTpStartDate.Value.Date + "" + "'" + " as dTpStartDate,'" + "" + dTpEndDate.Value + "" + "'" + " as dTpEndDate,month(" + "'" + dTpStartDate.Value.Date.ToString("yyyy-MM-dd") + "'" + ") as mon,txtOrderhm,txtBoxPm,txtKhdh,txtZj,cmbSyname,txtScc,Ship_Qty,txtSj,Invoice_Date,Invoice_no,Twei,(Ship_Qty*txtSj) as Amount,'" + SqlText(ERP.PropertyClass.SendNameValue) + "' as Invoice_AddUser," + query_KhxxStr + " " + "from Invoice " + "" + query_str_ywy + " and Invoice_Date between '" + dTpStartDate.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEndDate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' Order by KhmcCode,Ship_Date Asc";
             }
             ds_Detail = G_SqlClass.GetDs(query_Detail_Str);
 
@@ -96,7 +96,7 @@ namespace Invoice
             ds_Excel.Clear();
             // The end date is cut to yyyy-MM-dd and then joined in SQL with ' 23:59:59.000', so
             // the whole end day counts.
-            string query_str_ywy = " Invoice.Invoice_Date between '" + dTpStartDate.Value.Date + "' and '" + dTpEndDate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000'  ";
+            string query_str_ywy = " Invoice.Invoice_Date between '" + dTpStartDate.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEndDate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000'  ";
             string query_str_Customer = " Invoice.KhmcCode between   '" + SqlText(KhmcCode1.Text.Trim()) + "' and   '" + SqlText(KhmcCode2.Text.Trim()) + "' ";
             // The quoted aliases become the column names handed to the export. The numeric mm
             // sizes are converted to varchar first, because + on numbers would add them instead of

@@ -139,7 +139,7 @@ namespace Invoice
                 // The start bound is midnight of the chosen day. The end date string is joined in
                 // SQL with ' 23:59:59.000', so invoices from the whole last day are included, e.g.
                 // 'yyyy-MM-dd' becomes 'yyyy-MM-dd 23:59:59.000'.
-                conn1 = "   Invoice_Date between '" + dTpStart.Value.Date + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'" + "+' 23:59:59.000' ";
+                conn1 = "   Invoice_Date between '" + dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'" + "+' 23:59:59.000' ";
                 // BETWEEN is inclusive and compares codes as text, so the range follows string
                 // order, not numeric order.
                 conn2 = "  KhmcCode between  '" + txt_Cust_no1.Text.Trim().Replace("'", "''") + "' and  '" + txt_Cust_no2.Text.Trim().Replace("'", "''") + "' ";
@@ -203,7 +203,7 @@ namespace Invoice
                     {
                         if (txt_Cust_no1.Text.Trim() != "" && txt_Cust_no2.Text.Trim() != "")
                         {
-                            conn1 = "   Invoice_Date between '" + dTpStart.Value.Date + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'" + "+' 23:59:59.000' ";
+                            conn1 = "   Invoice_Date between '" + dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'" + "+' 23:59:59.000' ";
                             conn2 = "  KhmcCode between  '" + txt_Cust_no1.Text.Trim().Replace("'", "''") + "' and  '" + txt_Cust_no2.Text.Trim().Replace("'", "''") + "' ";
                             // varchar(7) yields the same 'yyyy-mm' month key as the char(7) used
                             // for the report.
@@ -226,7 +226,7 @@ namespace Invoice
                         if (txt_Cust_no1.Text.Trim() == "" && txt_Cust_no2.Text.Trim() == "")
                         {
 
-                            conn1 = "   Invoice_Date between '" + dTpStart.Value.Date + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'" + "+' 23:59:59.000' ";
+                            conn1 = "   Invoice_Date between '" + dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'" + "+' 23:59:59.000' ";
                             con3 = " group by khmcCode,KhmcName,MonenyTypeCode,MonenyTypeName,convert(varchar(7),Invoice_Date,120) Order by convert(varchar(7),Invoice_Date,120) ";
                             con4 = "select  khmcCode as '客户编号',KhmcName as '客户名称',MonenyTypeCode as '币别',MonenyTypeName as '币别类型',convert(varchar(7),Invoice_Date,120) as '月份',sum(Ship_Qty*txtSj) as '金额'  from   Invoice where ";
 

@@ -105,7 +105,7 @@ namespace Invoice
                     // Only the date part of the end picker is used, and the SQL string join
                     // appends 23:59:59.000 to it, so every invoice on the last chosen day is
                     // included. The start value is taken at midnight of its day.
-                    strClient = strClient + " from Invoice where Invoice_Date between '" + dTpStartDate.Value.Date + "' and '" + dTpEndDate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000'  ";
+                    strClient = strClient + " from Invoice where Invoice_Date between '" + dTpStartDate.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEndDate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000'  ";
                     // The customer range is added only when both ends are filled. BETWEEN compares
                     // the codes as text and includes both ends.
                     if (!string.IsNullOrEmpty(this.KhmcCode1.Text.Trim()) && !string.IsNullOrEmpty(this.KhmcCode2.Text.Trim()))
@@ -160,7 +160,7 @@ namespace Invoice
                     strCondition1_River += "(select  txtOperationFax from FrmClient where FrmClient.txtClientCode=(select Min(KhmcCode) from Invoice where Invoice.Invoice_no=b.Invoice_no))				as 'txtOperationFax',";
                     strCondition1_River += "(select  txtWeightNum from FrmClient where FrmClient.txtClientCode=(select Min(KhmcCode) from Invoice where Invoice.Invoice_no=b.Invoice_no))			    	as 'value',";
                     strClient = strCondition1_River;
-                    strClient = strClient + " '" + SqlText(PropertyClass.SendNameValue) + "' as Invoice_AddUser  from Invoice b where Invoice_Date between '" + dTpStartDate.Value.Date + "' and '" + dTpEndDate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000'";
+                    strClient = strClient + " '" + SqlText(PropertyClass.SendNameValue) + "' as Invoice_AddUser  from Invoice b where Invoice_Date between '" + dTpStartDate.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEndDate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000'";
                     if (!string.IsNullOrEmpty(this.KhmcCode1.Text.Trim()) && !string.IsNullOrEmpty(this.KhmcCode2.Text.Trim()))
                     {
                         strCondition1_River = " and  KhmcCode between   '" + SqlText(this.KhmcCode1.Text.Trim()) + "' and   '" + SqlText(this.KhmcCode2.Text.Trim()) + "'";
@@ -206,7 +206,7 @@ namespace Invoice
                     strCondition1_ZT001 += "(select  txtOperationFax from FrmClient where FrmClient.txtClientCode=(select Min(KhmcCode) from Invoice where Invoice.Invoice_no=b.Invoice_no))				as 'txtOperationFax',";
                     strCondition1_ZT001 += "(select  txtWeightNum from FrmClient where FrmClient.txtClientCode=(select Min(KhmcCode) from Invoice where Invoice.Invoice_no=b.Invoice_no))			    	as 'value',";
                     strClient = strCondition1_ZT001;
-                    strClient = strClient + " '" + SqlText(PropertyClass.SendNameValue) + "' as Invoice_AddUser  from Invoice b where Invoice_Date between '" + dTpStartDate.Value.Date + "' and '" + dTpEndDate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000'";
+                    strClient = strClient + " '" + SqlText(PropertyClass.SendNameValue) + "' as Invoice_AddUser  from Invoice b where Invoice_Date between '" + dTpStartDate.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEndDate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000'";
                     if (!string.IsNullOrEmpty(this.KhmcCode1.Text.Trim()) && !string.IsNullOrEmpty(this.KhmcCode2.Text.Trim()))
                     {
                         strCondition1_ZT001 = " and  KhmcCode between   '" + SqlText(this.KhmcCode1.Text.Trim()) + "' and   '" + SqlText(this.KhmcCode2.Text.Trim()) + "'";
@@ -250,7 +250,7 @@ namespace Invoice
             string strCondition1, strCondition2, strTemp;
             // ToString("yyyy-MM-dd") drops the time, so this matches the whole-day end bound used
             // by the print queries.
-            strCondition1 = "  Invoice_Date between '" + dTpStartDate.Value.Date + "' and '" + dTpEndDate.Value.ToString("yyyy-MM-dd") + "'+' 23:59:59.000'  ";
+            strCondition1 = "  Invoice_Date between '" + dTpStartDate.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEndDate.Value.ToString("yyyy-MM-dd") + "'+' 23:59:59.000'  ";
             strCondition2 = "  KhmcCode between   '" + SqlText(this.KhmcCode1.Text.Trim()) + "' and   '" + SqlText(this.KhmcCode2.Text.Trim()) + "' ";
             // The column aliases become the column names of the exported table.
             strTemp = "select KhmcCode as '客户编号',KhmcName as '客户名称',Ship_no as '送货单号',Ship_Date as '送货日期',txtOrderhm as '工单号码',txtBoxPm as '型号(品名或货号)',";

@@ -1649,7 +1649,7 @@ namespace paperboard
         private void btnFind_Click(object sender, EventArgs e)
         {
             string selectSql = " where Sup_No like '%" + SqlText(Sup_No2.Text.Trim()) + "%' and  BigPaper_Inventory>0";
-            string selectSql1 = "  and  Stock_Date  between  '" + Stardate.Value.Date + "' and '" + Enddate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' order by txtOrderhm  Asc";
+            string selectSql1 = "  and  Stock_Date  between  '" + Stardate.Value.Date.ToString("yyyy-MM-dd") + "' and '" + Enddate.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' order by txtOrderhm  Asc";
 
             string selectSql3 = " where BigPaper_Inventory>0 and Stock_No>='" + SqlText(Stock_No1.Text.Trim()) + "' and Stock_No<='" + SqlText(Stock_No2.Text.Trim()) + "' Order by Stock_No Asc";
             string selectSql4 = "";

@@ -214,7 +214,7 @@ namespace PriceSystem
                 q = "select Quo_Paper from Quote where Quo_Paper='" + SqlText(dGv_Price.Rows[i].Cells["Quo_Paper"].Value) + "' and Quo_Cust_no='" + SqlText(Quo_Cust_no.Text.Trim()) + "' ";              
                 if (G_SqlClass.GetDs(q).Tables[0].Rows.Count > 0)
                 {
-                    s = "update Quote set Quo_No='" + SqlText(Quo_No.Text.Trim()) + "', Quo_Date='" + Quo_Date.Value + "'," ;
+                    s = "update Quote set Quo_No='" + SqlText(Quo_No.Text.Trim()) + "', Quo_Date='" + Quo_Date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'," ;
                     s = s + " Quo_Cust_no='" + SqlText(Quo_Cust_no.Text.Trim()) + "', Quo_Cust_Name='" + SqlText(Quo_Cust_Name.Text.Trim()) + "', ";
                     s = s + " Quo_Currency='" + SqlText(Quo_Currency.Text.Trim()) + "'," ;
                     s = s + " papermass='" + SqlText(dGv_Price.Rows[i].Cells["papermass"].Value) + "', lenbe='" + SqlText(dGv_Price.Rows[i].Cells["lenbe"].Value) + "'," ;

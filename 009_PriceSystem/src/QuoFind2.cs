@@ -48,7 +48,7 @@ namespace PriceSystem
         {
             // DISTINCT drops repeated rows per quote; StartDate is cut to its day, while EndDate
             // is sent with its time, so the end bound is that moment.
-            string strSql = "select DISTINCT Quo_No as 报价单号,Quo_Date as  日期,Quo_Cust_no as 客户编号,Quo_Cust_Name as 客户名称  from Quote where Quo_Date between '" + this.StartDate.Value.ToString("yyyy-MM-dd") + "' and '" + this.EndDate.Value + "'";
+            string strSql = "select DISTINCT Quo_No as 报价单号,Quo_Date as  日期,Quo_Cust_no as 客户编号,Quo_Cust_Name as 客户名称  from Quote where Quo_Date between '" + this.StartDate.Value.ToString("yyyy-MM-dd") + "' and '" + this.EndDate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'";
             this.dgv_price_query.DataSource = this.G_SqlClass.GetDs(strSql).Tables[0].DefaultView;
         }
 

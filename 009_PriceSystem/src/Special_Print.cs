@@ -45,7 +45,7 @@ namespace PriceSystem
             string strSql = "select KhmcCode,KhmcName,txtCpbh,txtZj,cmbSyname,cmbSy,txtBoxPm,txtScc,Operant_Date ";
             // Single quotes in the code are doubled so the value cannot end the SQL string literal
             // early.
-            strSql = (strSql + " from Box_cpd_Quote  where KhmcCode='" + this.Cust_no.Text.Trim().Replace("'", "''") + "'") + "and Operant_Date between  '" + this.StarDate.Value + "' and '" + this.EndDate.Value + "' ";
+            strSql = (strSql + " from Box_cpd_Quote  where KhmcCode='" + this.Cust_no.Text.Trim().Replace("'", "''") + "'") + "and Operant_Date between  '" + this.StarDate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and '" + this.EndDate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' ";
             this.ds = this.G_SqlExecute.GetDs(strSql);
             this.bindingSource_Print.DataSource = this.ds.Tables[0];
             ReportClass.FastReportShow(this.bindingSource_Print, "Quote_List");

@@ -386,7 +386,7 @@ namespace SongHuo
             // Only approved ('审核') deliveries count. The end date gets ' 23:59:59.000' appended so
             // that deliveries on the last selected day are included, e.g. an end date of
             // 2024-03-31 yields 2024-03-31 23:59:59.000.
-            string Date_Period = " Ship_Main.Status='审核' and  Ship_Main.Ship_date between '" + dTpStart.Value.Date + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
+            string Date_Period = " Ship_Main.Status='审核' and  Ship_Main.Ship_date between '" + dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
             // BETWEEN compares the codes as strings and includes both ends, so a customer code
             // equal to either bound is included.
             string Cust_no_Perio = "  Ship_Main.Cust_no between  '" + txt_Cust_no1.Text.Trim().Replace("'", "''") + "' and  '" + txt_Cust_no2.Text.Trim().Replace("'", "''") + "' ";
@@ -444,7 +444,7 @@ namespace SongHuo
         {
             // The export applies the same approved-status and date rules as the preview, so both
             // cover the same lines.
-            string Date_Period = " Ship_Main.Status='审核' and  Ship_Main.Ship_date between '" + dTpStart.Value.Date + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
+            string Date_Period = " Ship_Main.Status='审核' and  Ship_Main.Ship_date between '" + dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
             string Cust_no_Perio = "  Ship_Main.Cust_no between  '" + txt_Cust_no1.Text.Trim().Replace("'", "''") + "' and  '" + txt_Cust_no2.Text.Trim().Replace("'", "''") + "' ";
 
             // The aliases become the Excel column headers. Order details come from per-line

@@ -145,7 +145,7 @@ namespace SongHuo
 
             // 列印送货对账单
 
-            string pc3 = " Ship_Main.Status='审核' and  Ship_Main.Ship_date between '" + dTpStart.Value.Date + "' and '" + dTpEnd.Value.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
+            string pc3 = " Ship_Main.Status='审核' and  Ship_Main.Ship_date between '" + dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEnd.Value.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
 
             string pc4 = "  Ship_Main.Cust_no between  '" + txt_Cust_no1.Text.Trim().Replace("'", "''") + "' and  '" + txt_Cust_no2.Text.Trim().Replace("'", "''") + "' ";
 
@@ -199,7 +199,7 @@ namespace SongHuo
         private void btnExcel_Click(object sender, EventArgs e)
         {
 
-            string pc3 = " Ship_Main.Status='审核' and  Ship_Main.Ship_date between '" + dTpStart.Value.Date + "' and '" + dTpEnd.Value.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
+            string pc3 = " Ship_Main.Status='审核' and  Ship_Main.Ship_date between '" + dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + dTpEnd.Value.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
 
             string pc4 = "  Ship_Main.Cust_no between  '" + txt_Cust_no1.Text.Trim().Replace("'", "''") + "' and  '" + txt_Cust_no2.Text.Trim().Replace("'", "''") + "' ";
 

@@ -84,7 +84,7 @@ namespace SongHuo
                 // The end bound is the end date plus ' 23:59:59.000', joined in SQL, so the whole
                 // last day counts: an end of day D becomes 'D 23:59:59.000'. Only shipments whose
                 // Status equals the literal here are included.
-                query_num = query_num + "  and Ship_Main.Status='审核' and  Ship_Main.Ship_date between '" + this.dTpStart.Value.Date + "' and '" + this.dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
+                query_num = query_num + "  and Ship_Main.Status='审核' and  Ship_Main.Ship_date between '" + this.dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + this.dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
                 // Rows come grouped by customer, then by date and shipment number.
                 query_num = query_num + " Order by KhmcCode Asc,Ship_Date Asc,Ship_Main.Ship_no Asc";
 
@@ -145,7 +145,7 @@ namespace SongHuo
             {
                 query_num = query_num + "  and  Ship_Main.Cust_no between  '" + SqlText(this.KhmcCode1.Text.Trim()) + "' and  '" + SqlText(this.KhmcCode2.Text.Trim()) + "' ";
             }
-                query_num = query_num + "  and Ship_Main.Status='审核' and  Ship_Main.Ship_date between '" + this.dTpStart.Value.Date + "' and '" + this.dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
+                query_num = query_num + "  and Ship_Main.Status='审核' and  Ship_Main.Ship_date between '" + this.dTpStart.Value.Date.ToString("yyyy-MM-dd") + "' and '" + this.dTpEnd.Value.Date.ToString("yyyy-MM-dd") + "'+' 23:59:59.000' ";
                 query_num = query_num + " Order by KhmcCode Asc,Ship_Main.Ship_Date Asc,Ship_Main.Ship_no Asc";
             ds_Excel = G_SqlClass.GetDs(query_num);
 

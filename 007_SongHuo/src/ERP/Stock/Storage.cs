@@ -22,7 +22,7 @@ namespace ERP.Stock
         private void btnQuery_Click(object sender, EventArgs e)
         {
             string str = "";
-            str = "where Ship_Detail.Ship_Date between '" + Ship_Date1.Value.Date + "' and '" + Ship_Date2.Value.ToString("yyyy-MM-dd") + "'++' 23:59:59.000' "; //日期
+            str = "where Ship_Detail.Ship_Date between '" + Ship_Date1.Value.Date.ToString("yyyy-MM-dd") + "' and '" + Ship_Date2.Value.ToString("yyyy-MM-dd") + "'++' 23:59:59.000' "; //日期
             // Single quotes are doubled so the typed text stays inside the SQL literal. The match
             // is partial, on any part of the truck number.
             str = str+" and Ship_Detail.Car_no like '%" + Car_no.Text.Trim().Replace("'", "''") + "%' ";
@@ -71,7 +71,7 @@ namespace ERP.Stock
                     string ss = dGvStorage.Rows[i].Cells["Ship_no"].Value.ToString();
                     // Matches on both Ship_no and the work order, so only the details of that
                     // shipment carrying this work order get the sign-back date.
-                    string sto = "update Ship_Detail set Ret_Date='" + Ret_Date.Value + "' where Ship_no='" + ss.Replace("'", "''") + "' " + " and txtOrderhm='" + Convert.ToString(dGvStorage.Rows[i].Cells["txtOrderhm"].Value).Replace("'", "''") + "'";
+                    string sto = "update Ship_Detail set Ret_Date='" + Ret_Date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' where Ship_no='" + ss.Replace("'", "''") + "' " + " and txtOrderhm='" + Convert.ToString(dGvStorage.Rows[i].Cells["txtOrderhm"].Value).Replace("'", "''") + "'";
 
                     G_SqlClass.GetExecute(sto);
                 }
