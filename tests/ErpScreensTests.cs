@@ -164,8 +164,15 @@ namespace ERP.Tests
             Click(form, "btnSave", "此笔料号资料已经存在,要更新此笔资料吗");
             Assert.Equal("红墨", Db.Scalar("select txtZwpm from Materiel where txtLh='INK-1'"));
 
+            Click(form, "btnEdit");
+            name.Text = "黑墨";
+            Click(form, "btnCancle");
+            Assert.Equal("红墨", name.Text);
+            Assert.False(name.Enabled);
+
             Click(form, "btnDelete", "确定要删除此笔资料吗");
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("select count(*) from Materiel where txtLh='INK-1'")));
+            Assert.True(Ui.Find<Button>(form, "btnAdd").Enabled);
         }
 
         [Fact]

@@ -1,7 +1,10 @@
 using System;
+using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using Xunit;
@@ -73,6 +76,7 @@ namespace ERP.Tests
             Ship("IA-1", "IVA", Nov, Nov, "OA2", 50, 1.2);
             Ship("IA-2", "IVA", Nov, Nov, "OA3", 10, 3.0);
             Ship("IA-3", "IVA", Nov, null, "OA4", 10, 3.0);
+            Ship("IA-0", "IVA", Nov, Nov, "OA0", 5, 1.0);
             Form open = Erp.OpenScreen("M003", "InvoiceOpen");
             int listed = 0;
             Ui.Run(() => Ui.Click(Ui.Find<Button>(open, "btnNotInvoice")), q =>
@@ -83,17 +87,20 @@ namespace ERP.Tests
                 Ui.Click(Ui.Find<Button>(q, "btnQuery"));
                 DataGridView found = Ui.Find<DataGridView>(q, "dGv");
                 listed = found.Rows.Count;
-                foreach (DataGridViewRow r in found.Rows) r.Cells["checkTrue"].Value = true;
+                // Sorted by the user, the grid no longer shows dt1 in table order.
+                found.Sort(found.Columns["Ship_no"], ListSortDirection.Descending);
+                foreach (DataGridViewRow r in found.Rows) r.Cells["checkTrue"].Value = r.Cells["Ship_no"].Value.ToString() != "IA-0";
                 Ui.Click(Ui.Find<Button>(q, "btnSelect"));
             });
-            Assert.Equal(3, listed);
+            Assert.Equal(4, listed);
             Assert.True(open.Enabled);
             DataGridView grid = Ui.Find<DataGridView>(open, "dGv_Invoice");
             Assert.Equal("IVA客户", Ui.Find<TextBox>(open, "KhmcName").Text);
+            grid.Sort(grid.Columns["Ship_no"], ListSortDirection.Ascending);
             foreach (DataGridViewRow r in grid.Rows) r.Cells["checkTrue"].Value = r.Cells["Ship_no"].Value.ToString() == "IA-2";
             Ui.Click(Ui.Find<Button>(open, "btnDel"));
             Assert.Equal(2, grid.Rows.Count);
-            grid.Rows[0].Cells["txtSj"].Value = 2.6;
+            grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["txtOrderhm"].Value.ToString() == "OA1").Cells["txtSj"].Value = 2.6;
 
             string no = "IA" + DateTime.Today.ToString("yyMMdd") + "001";
             Assert.Equal(new[] { "保存成功!发票号是:" + no }, Ui.Run(() => Ui.Click(Ui.Find<Button>(open, "btnSave"))));
@@ -145,6 +152,7 @@ namespace ERP.Tests
         public void InvoicePrintPreviewsTheChosenInvoiceWithItsCustomer()
         {
             SeedInvoices();
+            Db.Exec("update FrmClient set txtClientFullName=@p0 where txtClientCode='IVB'", "O'Neil & Sons");
             Form open = Erp.OpenScreen("M003", "InvoiceOpen");
             XmlNodeList rows = Report("InvoicePrint", () => Ui.Click(Ui.Find<Button>(open, "button1")), f =>
             {
@@ -152,7 +160,7 @@ namespace ERP.Tests
                 Ui.Click(Ui.Find<Button>(f, "btnPrint"));
             });
             Assert.Equal(new[] { "OB1", "OB2" }, Column(rows, "txtOrderhm").OrderBy(s => s));
-            Assert.Equal("IVB Co. Ltd.", rows[0].Attributes["txtClientFullName"].Value);
+            Assert.Equal("O'Neil & Sons", rows[0].Attributes["txtClientFullName"].Value);
         }
 
         [Fact]
@@ -193,12 +201,18 @@ namespace ERP.Tests
             Ship("ID-1", "IVD", Nov, Nov, "OD1", 10, 2.0);
             Ship("ID-2", "IVD", Nov, Nov, "OD2", 10, 2.0, "ID0001");
             Ship("ID-3", "IVD", Nov, null, "OD3", 10, 2.0);
+            Ship("ID-0", "IVD", new DateTime(2025, 10, 1), Nov, "OD0", 10, 2.0);
             Form f = Erp.OpenScreen("M003", "UnOpen_Invoice_Ship");
             Ui.Find<ComboBox>(f, "txt_Cust_no1").Text = "IVD";
             Ui.Find<ComboBox>(f, "txt_Cust_no2").Text = "IVD";
-            Ui.Find<DateTimePicker>(f, "dTpStart").Value = new DateTime(2025, 11, 1);
+            Ui.Find<DateTimePicker>(f, "dTpStart").Value = new DateTime(2025, 11, 4);
             Ui.Find<DateTimePicker>(f, "dTpEnd").Value = new DateTime(2025, 11, 30);
-            XmlNodeList rows = Report("UnOpen_Invoice_Ship", () => Ui.Click(Ui.Find<Button>(f, "btnPrint")));
+            // A machine that writes dates day first: 04/11/2025 is not 11 April.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            XmlNodeList rows;
+            try { rows = Report("UnOpen_Invoice_Ship", () => Ui.Click(Ui.Find<Button>(f, "btnPrint"))); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
             Assert.Equal(new[] { "ID-1" }, Column(rows, "Ship_no"));
             Ui.Find<RadioButton>(f, "rBtExcel").Checked = true;
             AssertExcel("未开发票的送货单报表", () => Ui.Click(Ui.Find<Button>(f, "btnPrint")));
