@@ -177,7 +177,7 @@ namespace Invoice
             try
             {
                 ERP.PropertyClass.AList.Clear();
-                int TotalRecds = Convert.ToInt32(dGv.Rows.Count);
+                int TotalRecds = dGv.Rows.Count;
                 if (TotalRecds > 0)
                 {
                     List<DataRow> listRow = new List<DataRow>();

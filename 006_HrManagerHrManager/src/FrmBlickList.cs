@@ -1080,9 +1080,9 @@ namespace HrManager.HrManager
         {
             // Printing needs a key. The print form receives the trimmed txtGh and the photo's full
             // location.
-            if (txtGh.Text.Trim().ToString() != "")
+            if (txtGh.Text.Trim() != "")
             {
-                string conditionsString = txtGh.Text.Trim().ToString();
+                string conditionsString = txtGh.Text.Trim();
                 string picPath = picphoto.ImageLocation;
                 new FrmPrintYGLZMD(conditionsString, picPath).ShowDialog();
             }
@@ -2384,7 +2384,7 @@ namespace HrManager.HrManager
 
         private void txtSyq_Leave(object sender, EventArgs e)
         {
-            if (txtGh.Text.Trim().ToString() == "")
+            if (txtGh.Text.Trim() == "")
             {
                 txtGh.Text = "0";
             }
@@ -2396,7 +2396,7 @@ namespace HrManager.HrManager
         /// </summary>
         private void txtSyq_Leave_1(object sender, EventArgs e)
         {
-            if (txtSyq.Text.Trim().ToString() == "")
+            if (txtSyq.Text.Trim() == "")
             {
                 txtSyq.Text = "0";
             }

@@ -639,7 +639,7 @@ namespace HrManager.HrManager
         
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            string gh = txtGh.Text.Trim().ToString();
+            string gh = txtGh.Text.Trim();
             string photoPath = picphoto.ImageLocation;
            
 
@@ -706,7 +706,7 @@ namespace HrManager.HrManager
         #region txtSyq_Leave
         private void txtSyq_Leave(object sender, EventArgs e)
         {
-            if(txtGh.Text.Trim().ToString()=="")
+            if(txtGh.Text.Trim()=="")
             {
                 txtGh.Text="0";
             }
@@ -866,7 +866,7 @@ namespace HrManager.HrManager
         {
             // An empty probation box becomes 0 before the Int parameter or Convert.ToInt16 sees
             // it.
-            if (txtSyq.Text.Trim().ToString() == "")
+            if (txtSyq.Text.Trim() == "")
             {
                 txtSyq.Text = "0";
             }
@@ -1103,7 +1103,7 @@ namespace HrManager.HrManager
         {
             // Doubling single quotes keeps the number inside the string literals of the hand-built
             // SQL below. For example, 12'3 becomes 12''3.
-            string gh = txtGh.Text.Trim().ToString().Replace("'", "''");
+            string gh = txtGh.Text.Trim().Replace("'", "''");
             //离厂保存
             if (DialogResult.Yes == MessageBox.Show("确定此员工离厂吗", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1))
             {

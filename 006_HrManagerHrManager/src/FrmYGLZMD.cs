@@ -722,9 +722,9 @@ namespace HrManager.HrManager
         /// </summary>
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            if (txtGh.Text.Trim().ToString() != "")
+            if (txtGh.Text.Trim() != "")
             {
-                string str = txtGh.Text.Trim().ToString();
+                string str = txtGh.Text.Trim();
                 string picZp = picphoto.ImageLocation;
                 FrmPrintYGLZMD frm = new FrmPrintYGLZMD(str, picZp);
                 frm.ShowDialog();
@@ -788,7 +788,7 @@ namespace HrManager.HrManager
 
         private void txtSyq_Leave(object sender, EventArgs e)
         {
-            if (txtGh.Text.Trim().ToString() == "")
+            if (txtGh.Text.Trim() == "")
             {
                 txtGh.Text = "0";
             }
@@ -948,7 +948,7 @@ namespace HrManager.HrManager
         /// </summary>
         private void txtSyq_Leave_1(object sender, EventArgs e)
         {
-            if (txtSyq.Text.Trim().ToString() == "")
+            if (txtSyq.Text.Trim() == "")
             {
                 txtSyq.Text = "0";
             }

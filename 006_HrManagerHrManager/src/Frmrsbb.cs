@@ -346,8 +346,8 @@ namespace HrManager.HrManager
                 // These bounds are the picker text in yyyy-MM-dd form, with no time part. SQL
                 // Server converts the text, so an end of 2009-07-31 covers only up to midnight at
                 // the start of that day.
-                da1.SelectCommand.Parameters.AddWithValue("@start", StartDate.Text.Trim().ToString());
-                da1.SelectCommand.Parameters.AddWithValue("@end", EndDate.Text.Trim().ToString());
+                da1.SelectCommand.Parameters.AddWithValue("@start", StartDate.Text.Trim());
+                da1.SelectCommand.Parameters.AddWithValue("@end", EndDate.Text.Trim());
                 da1.Fill(ds1, "YGXXB");
                 cr1.SetDataSource(ds1);
             
@@ -362,8 +362,8 @@ namespace HrManager.HrManager
                  ds2.Clear();
                  string SqlChaxun2 = "select * from YGXXB where  dtpRcrq between @start and @end";
                  da2 = new SqlDataAdapter(SqlChaxun2, DatabaseConnection.UserData.connstr);
-                 da2.SelectCommand.Parameters.AddWithValue("@start", StartDate.Text.Trim().ToString());
-                 da2.SelectCommand.Parameters.AddWithValue("@end", EndDate.Text.Trim().ToString());
+                 da2.SelectCommand.Parameters.AddWithValue("@start", StartDate.Text.Trim());
+                 da2.SelectCommand.Parameters.AddWithValue("@end", EndDate.Text.Trim());
                  da2.Fill(ds2, "YGXXB");
                  cr2.SetDataSource(ds2);
                  FrmYGLY_GH_BM bb = new FrmYGLY_GH_BM(this);
@@ -377,8 +377,8 @@ namespace HrManager.HrManager
                 ds3.Clear();
                 string SqlChaxun3 = "select * from YGXXB where  dtpRcrq between @start and @end";
                 da3 = new SqlDataAdapter(SqlChaxun3, DatabaseConnection.UserData.connstr);
-                da3.SelectCommand.Parameters.AddWithValue("@start", StartDate.Text.Trim().ToString());
-                da3.SelectCommand.Parameters.AddWithValue("@end", EndDate.Text.Trim().ToString());
+                da3.SelectCommand.Parameters.AddWithValue("@start", StartDate.Text.Trim());
+                da3.SelectCommand.Parameters.AddWithValue("@end", EndDate.Text.Trim());
                 da3.Fill(ds3, "YGXXB");
                 cr3.SetDataSource(ds3);
                 FrmYGLY_GH bk = new FrmYGLY_GH(this);

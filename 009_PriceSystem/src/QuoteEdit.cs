@@ -418,7 +418,7 @@ namespace PriceSystem
         {
             // The recipe (peifang) for the entered paper grade is copied into papermass. If no row
             // is found, papermass is left unchanged.
-            string sql = "select papermass,peifang,lenbe,weight,hengnumber from PaperPeiFang where   papermass='" + SqlQuote(txtZj.Text.ToString()) + "' ";
+            string sql = "select papermass,peifang,lenbe,weight,hengnumber from PaperPeiFang where   papermass='" + SqlQuote(txtZj.Text) + "' ";
             DataSet myds = G_SqlExecute.GetDs(sql);
 
             try

@@ -140,7 +140,7 @@ namespace ERP.FrmBaseData
                     + "@OperatorCode,@OperatorName,'0000000',@txtDeptCode,@txtPost,@txtSalary,@txtType,@txtClassType,@txtMachine,"
                     + "@txtDeptMoneny,@txtWeal,@txtLaborInsurance,@txtJianbao,@txtPayMode,@txtPrice,@txtPrinting,@txtModel,@txtUnitPrice) ",
                     DatabaseConnection.UserData.connstr);
-                insertCmd.Parameters.AddWithValue("@OperatorCode", OperatorCode.Text.Trim().ToString());
+                insertCmd.Parameters.AddWithValue("@OperatorCode", OperatorCode.Text.Trim());
                 AddEmployeeParameters(insertCmd);
                 insertCmd.ExecuteNonQuery();
 
@@ -187,22 +187,22 @@ namespace ERP.FrmBaseData
             // Callers add @OperatorCode themselves, and this adds the other fifteen. Every value
             // is the trimmed Text of its control, so a combo box stores what it shows and the
             // amount fields reach the server as strings. An empty box is sent as an empty string.
-            command.Parameters.AddWithValue("@OperatorName", OperatorName.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtDeptCode", txtDeptCode.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtPost", txtPost.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtSalary", txtSalary.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtType", txtType.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtClassType", txtClassType.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtMachine", txtMachine.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtDeptMoneny", txtDeptMoneny.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtWeal", txtWeal.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtLaborInsurance", txtLaborInsurance.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtJianbao", txtJianbao.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtPayMode", txtPayMode.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtPrice", txtPrice.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtPrinting", txtPrinting.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtModel", txtModel.Text.Trim().ToString());
-            command.Parameters.AddWithValue("@txtUnitPrice", txtUnitPrice.Text.Trim().ToString());
+            command.Parameters.AddWithValue("@OperatorName", OperatorName.Text.Trim());
+            command.Parameters.AddWithValue("@txtDeptCode", txtDeptCode.Text.Trim());
+            command.Parameters.AddWithValue("@txtPost", txtPost.Text.Trim());
+            command.Parameters.AddWithValue("@txtSalary", txtSalary.Text.Trim());
+            command.Parameters.AddWithValue("@txtType", txtType.Text.Trim());
+            command.Parameters.AddWithValue("@txtClassType", txtClassType.Text.Trim());
+            command.Parameters.AddWithValue("@txtMachine", txtMachine.Text.Trim());
+            command.Parameters.AddWithValue("@txtDeptMoneny", txtDeptMoneny.Text.Trim());
+            command.Parameters.AddWithValue("@txtWeal", txtWeal.Text.Trim());
+            command.Parameters.AddWithValue("@txtLaborInsurance", txtLaborInsurance.Text.Trim());
+            command.Parameters.AddWithValue("@txtJianbao", txtJianbao.Text.Trim());
+            command.Parameters.AddWithValue("@txtPayMode", txtPayMode.Text.Trim());
+            command.Parameters.AddWithValue("@txtPrice", txtPrice.Text.Trim());
+            command.Parameters.AddWithValue("@txtPrinting", txtPrinting.Text.Trim());
+            command.Parameters.AddWithValue("@txtModel", txtModel.Text.Trim());
+            command.Parameters.AddWithValue("@txtUnitPrice", txtUnitPrice.Text.Trim());
         }
 
         private bool MyDataGrid_Status = false; //防止dataGrid未加载完成重复加载

@@ -313,10 +313,10 @@ namespace ERP.FrmBaseData
                 // The values list names no columns, so it must follow the Machine column order
                 // exactly. Numeric boxes are spliced in unquoted, which is why NumbersValid runs
                 // first. Text fields go through SqlText inside quotes.
-                DatabaseConnection.UserData.SqlCmd("insert into Machine values('" + SqlText(this.txtMachineCode.Text.Trim().ToString()) + "','" + SqlText(this.txtMachineName.Text.Trim().ToString()) + "',"
+                DatabaseConnection.UserData.SqlCmd("insert into Machine values('" + SqlText(this.txtMachineCode.Text.Trim()) + "','" + SqlText(this.txtMachineName.Text.Trim()) + "',"
                     + this.txtMinPaperWith.Text.Trim() + "," + this.txtMaxPaperWith.Text.Trim() + "," + this.txtMinShuobian.Text.Trim() + "," + this.txtMaxShuobian.Text.Trim() + "," + this.txtMinPaperLong.Text.Trim() + "," + this.txtMaxPaperLong.Text.Trim() + "," +
                      this.txtMinPressLine.Text.Trim() + "," + this.txtMaxPressLine.Text.Trim() + "," + this.txtPressLineWith.Text.Trim() + "," + this.txtAverageSpeed.Text.Trim() + "," + this.txtPressLineNumber.Text.Trim() + ","+this.txtCutNumber.Text.Trim()+"," + this.txtBeiLui.Text.Trim() + "," +
-                     this.txtMaxSpoilageNumber.Text.Trim() + "," + this.txtOutputB.Text.Trim() + ",'" + SqlText(this.cmbUnit.Text.Trim().ToString()) + "'," + this.txtOutputA.Text.Trim() + "," + this.txtOutputAB.Text.Trim() + "," + this.txtHourNumber.Text.Trim() + "," +
+                     this.txtMaxSpoilageNumber.Text.Trim() + "," + this.txtOutputB.Text.Trim() + ",'" + SqlText(this.cmbUnit.Text.Trim()) + "'," + this.txtOutputA.Text.Trim() + "," + this.txtOutputAB.Text.Trim() + "," + this.txtHourNumber.Text.Trim() + "," +
                      this.txtPortMoneny.Text.Trim() + "," + this.txtBaoyang.Text.Trim() + "," + this.txtWeave.Text.Trim() + "," + this.txtChangeOdd.Text.Trim() + "," + this.txtChangeModell.Text.Trim() + "," + this.txtOrder.Text.Trim() + "," + this.txtBjiagongfee.Text.Trim() + "," + this.txtAfee.Text.Trim() + "," + this.txtABfee.Text.Trim() + ","+
                      val1+","+val2+","+val3+","+txtZhiZhanfee.Text.Trim()+")", DatabaseConnection.UserData.connstr);
 
@@ -328,10 +328,10 @@ namespace ERP.FrmBaseData
                 // Choosing No leaves the form in edit mode with the typed values kept.
                 if (DialogResult.Yes == MessageBox.Show("确定要更新此笔资料吗", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1))
                 {
-                    DatabaseConnection.UserData.SqlCmd("Update Machine set txtMachineName='" + SqlText(this.txtMachineName.Text.Trim().ToString()) + "',txtMinPaperWith=" + this.txtMinPaperWith.Text.Trim() + ",txtMaxPaperWith=" + this.txtMaxPaperWith.Text.Trim() + ",txtMinShuobian=" + this.txtMinShuobian.Text.Trim() +
+                    DatabaseConnection.UserData.SqlCmd("Update Machine set txtMachineName='" + SqlText(this.txtMachineName.Text.Trim()) + "',txtMinPaperWith=" + this.txtMinPaperWith.Text.Trim() + ",txtMaxPaperWith=" + this.txtMaxPaperWith.Text.Trim() + ",txtMinShuobian=" + this.txtMinShuobian.Text.Trim() +
                         ",txtMaxShuobian=" + this.txtMaxShuobian.Text.Trim() + ",txtMinPaperLong=" + this.txtMinPaperLong.Text.Trim() + ",txtMaxPaperLong=" + this.txtMaxPaperLong.Text.Trim() + ",txtMinPressLine=" + this.txtMinPressLine.Text.Trim() +
                         ",txtMaxPressLine=" + this.txtMaxPressLine.Text.Trim() + ",txtPressLineWith=" + this.txtPressLineWith.Text.Trim() + ",txtAverageSpeed=" + this.txtAverageSpeed.Text.Trim() + ",txtPressLineNumber=" + this.txtPressLineNumber.Text.Trim() +",txtCutNumber=" + this.txtCutNumber.Text.Trim() + 
-                        ",txtBeiLui=" + this.txtBeiLui.Text.Trim() + ",txtMaxSpoilageNumber=" + this.txtMaxSpoilageNumber.Text.Trim() + ",txtOutputB=" + this.txtOutputB.Text.Trim() + ",cmbUnit='" + SqlText(this.cmbUnit.Text.Trim().ToString()) + "',txtOutputA=" + this.txtOutputA.Text.Trim() + 
+                        ",txtBeiLui=" + this.txtBeiLui.Text.Trim() + ",txtMaxSpoilageNumber=" + this.txtMaxSpoilageNumber.Text.Trim() + ",txtOutputB=" + this.txtOutputB.Text.Trim() + ",cmbUnit='" + SqlText(this.cmbUnit.Text.Trim()) + "',txtOutputA=" + this.txtOutputA.Text.Trim() + 
                         ",txtOutputAB=" + this.txtOutputAB.Text.Trim() + ",txtHourNumber=" + this.txtHourNumber.Text.Trim() +",txtPortMoneny=" + this.txtPortMoneny.Text.Trim() + ",txtBaoyang=" + this.txtBaoyang.Text.Trim() + ",txtWeave=" + this.txtWeave.Text.Trim() + 
                         ",txtChangeOdd=" + this.txtChangeOdd.Text.Trim() + ",txtChangeModell=" + this.txtChangeModell.Text.Trim() + ",txtOrder=" + this.txtOrder.Text.Trim() + ",txtBjiagongfee=" + this.txtBjiagongfee.Text.Trim() + ",txtAfee=" + this.txtAfee.Text.Trim() +
                         ",txtABfee=" + this.txtABfee.Text.Trim() + ",m2=" + val1 + ",pcs=" + val2 + ",kg=" + val3 + ",txtZhiZhanfee="+this.txtZhiZhanfee.Text.Trim()+ " where txtMachineCode='" + SqlText(this.txtMachineCode.Text.Trim()) + "' ", DatabaseConnection.UserData.connstr);

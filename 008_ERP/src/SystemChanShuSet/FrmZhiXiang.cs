@@ -549,9 +549,9 @@ namespace ERP.SystemChanShuSet
                     // Positional insert: the three values must follow the column order of xjzlsd.
                     strSql = "insert into xjzlsd values(@cmbCode,@txtGd,@txtPriceGong ) ";
                     SqlCommand cmdInsert = new SqlCommand(strSql, UserData.connstr);
-                    cmdInsert.Parameters.AddWithValue("@cmbCode", cmbCode1.Text.Trim().ToString());
-                    cmdInsert.Parameters.AddWithValue("@txtGd", txtGd.Text.Trim().ToString());
-                    cmdInsert.Parameters.AddWithValue("@txtPriceGong", txtPriceGong.Text.Trim().ToString());
+                    cmdInsert.Parameters.AddWithValue("@cmbCode", cmbCode1.Text.Trim());
+                    cmdInsert.Parameters.AddWithValue("@txtGd", txtGd.Text.Trim());
+                    cmdInsert.Parameters.AddWithValue("@txtPriceGong", txtPriceGong.Text.Trim());
 
                     // The header goes in before the spec rows are written.
                     cmdInsert.ExecuteNonQuery();   //对箱型资料新增
@@ -576,9 +576,9 @@ namespace ERP.SystemChanShuSet
                 #region 修改纸箱资料
                 strSql = "update xjzlsd set txtGd=@txtGd,txtPriceGong=@txtPriceGong where cmbCode=@cmbCode";
                 SqlCommand cmdUpdate = new SqlCommand(strSql, UserData.connstr);
-                cmdUpdate.Parameters.AddWithValue("@txtGd", txtGd.Text.Trim().ToString());
-                cmdUpdate.Parameters.AddWithValue("@txtPriceGong", txtPriceGong.Text.Trim().ToString());
-                cmdUpdate.Parameters.AddWithValue("@cmbCode", cmbCode1.Text.Trim().ToString());
+                cmdUpdate.Parameters.AddWithValue("@txtGd", txtGd.Text.Trim());
+                cmdUpdate.Parameters.AddWithValue("@txtPriceGong", txtPriceGong.Text.Trim());
+                cmdUpdate.Parameters.AddWithValue("@cmbCode", cmbCode1.Text.Trim());
                 cmdUpdate.ExecuteNonQuery();
 
                 da1.Update(ds1, "ZhiXiangMinshe"); //对规格资料进行修改 
