@@ -158,17 +158,17 @@ namespace PriceSystem
             base.Controls.Add(this.dgv_price_query);
             base.MaximizeBox = false;
             base.MinimizeBox = false;
-            base.Name = "QuoFind22";
+            base.Name = "QuoFind";
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "查询报价客户";
-            base.Load += new EventHandler(this.QuoFind22_Load);
+            base.Load += new EventHandler(this.QuoFind_Load);
             ((ISupportInitialize)this.dgv_price_query).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             base.ResumeLayout(false);
         }
 
-        private void QuoFind22_Load(object sender, EventArgs e)
+        private void QuoFind_Load(object sender, EventArgs e)
         {
         }
     }
