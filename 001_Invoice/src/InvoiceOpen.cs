@@ -256,12 +256,12 @@ namespace Invoice
 
         private void Invoice_Amount()
         {
-            double ab = 0;
+            double amount = 0;
             for (int i = 0; i < PropertyClass.Bs_ds.Tables["dt2"].Rows.Count; i++)
             {
-                ab += Convert.ToDouble(PropertyClass.Bs_ds.Tables["dt2"].Rows[i]["txtSj"].ToString()) * Convert.ToDouble(PropertyClass.Bs_ds.Tables["dt2"].Rows[i]["Ship_Qty"].ToString());
+                amount += Convert.ToDouble(PropertyClass.Bs_ds.Tables["dt2"].Rows[i]["txtSj"].ToString()) * Convert.ToDouble(PropertyClass.Bs_ds.Tables["dt2"].Rows[i]["Ship_Qty"].ToString());
             }
-            InvoiceSum.Text = ab.ToString();
+            InvoiceSum.Text = amount.ToString();
         }
 
         private void dGv_Invoice_CellEnter(object sender, DataGridViewCellEventArgs e)

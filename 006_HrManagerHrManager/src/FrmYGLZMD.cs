@@ -198,16 +198,16 @@ namespace HrManager.HrManager
 
         private void openFileImage_FileOk1(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            string ss = openFileImage_pic1.FileName;
+            string fileName = openFileImage_pic1.FileName;
             //显示--移动图片
-            picphoto.Image = Image.FromFile(ss);
+            picphoto.Image = Image.FromFile(fileName);
             // Only the file name is kept for saving; the directory is always destPath.
-            strPath1 = Path.GetFileName(ss);
+            strPath1 = Path.GetFileName(fileName);
             // The copy to the share happens as soon as the file is picked, before Save, so
             // cancelling the edit leaves the file on the share. Files are kept by bare name with
             // overwrite on, so a later upload named "a.jpg" for any record replaces the image that
             // every record storing "a.jpg" points at.
-            File.Copy(openFileImage_pic1.FileName, destPath + @"\" + Path.GetFileName(ss), true);       
+            File.Copy(openFileImage_pic1.FileName, destPath + @"\" + Path.GetFileName(fileName), true);       
         }
         private void openFileImage_FileOk2(object sender, System.ComponentModel.CancelEventArgs e)
         {

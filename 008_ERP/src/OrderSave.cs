@@ -337,11 +337,11 @@ namespace ERP
         {
             // Splits a decimal string into a whole part and a fraction, e.g. "12.375" becomes
             // "12(3/8)". "12.0" becomes "12", and text without a point is returned unchanged.
-            int ss = i.IndexOf(".");
-            if (ss != -1)
+            int point = i.IndexOf(".");
+            if (point != -1)
             {
-                var zs = i.ToString().Substring(0, ss);
-                var xs = "0." + i.ToString().Substring(ss + 1);
+                var zs = i.ToString().Substring(0, point);
+                var xs = "0." + i.ToString().Substring(point + 1);
                 double fs = Convert.ToDouble(xs);
                 // A zero decimal part gives only the whole number, because Fraction needs a value
                 // above zero.

@@ -87,18 +87,17 @@ namespace SongHuo
             exsql1 += "(select com_Telephone from FrmClient  inner join Cust_RptSet on FrmClient.txtReportTitleCauda=Cust_RptSet.com_id where  txtClientCode=Cust_no) as com_Telephone";
             string exsql2 = "(select CheckPrintPrice  from FrmClient  where txtClientCode=Cust_no) as CheckPrintPrice";
             string exsql3 = "(select checkPrintSpec  from FrmClient  where txtClientCode=Cust_no) as checkPrintSpec";
-            DataSet xx = new DataSet();
-            xx = G_SqlClass.GetDs(sql);
+            DataSet notes = G_SqlClass.GetDs(sql);
             // Each note gets its own query and report job. An empty or reversed range matches no
             // rows and prints nothing.
-            for (int i = 0; i < xx.Tables[0].Rows.Count; i++)
+            for (int i = 0; i < notes.Tables[0].Rows.Count; i++)
             {
                 // Style 23 formats the date as yyyy-mm-dd. It is exposed under two names for the
                 // layouts.
                 string sql1 = "select *,CONVERT(varchar(100),Ship_Detail.Ship_Date, 23) as Ship_Date1,CONVERT(varchar(100),Ship_Detail.Ship_Date, 23) as Ship_Date2,"
                  + exsql1 + "," + exsql2 + "," + exsql3 + ",(select txtShbz from Orders where Orders.txtOrderhm in (SHip_Detail.txtOrderhm) ) as 'txtShbz' from Ship_Main join SHip_Detail  on Ship_Main.Ship_no=SHip_Detail.Ship_no";
                 // Sorting by Ship_Detail_Id keeps the detail lines in the order they were entered.
-                sql1 = sql1 + " where  Ship_Main.Ship_no='" + xx.Tables[0].Rows[i][0].ToString().Replace("'", "''") + "' Order by Ship_Detail_Id Asc";
+                sql1 = sql1 + " where  Ship_Main.Ship_no='" + notes.Tables[0].Rows[i][0].ToString().Replace("'", "''") + "' Order by Ship_Detail_Id Asc";
                 // ds_ds is replaced for every note, so the Ctrl+D designer sees only the last note
                 // loaded and gets an empty set before any print.
                 ds_ds = G_SqlClass.GetDs(sql1);
@@ -123,7 +122,7 @@ namespace SongHuo
                         ReportClass.FastReportPrint(this.bindingSource_Ship, strReportName + "_ZZ");
                         // A note is marked here and after preview too. Export_Ship notes are not
                         // marked on either path.
-                        PrintStatus(xx.Tables[0].Rows[i][0].ToString());
+                        PrintStatus(notes.Tables[0].Rows[i][0].ToString());
                     }
                     #endregion
                 }
@@ -141,7 +140,7 @@ namespace SongHuo
                     else
                     {
                         ReportClass.FastReportShow(this.bindingSource_Ship, strReportName);
-                        PrintStatus(xx.Tables[0].Rows[i][0].ToString());
+                        PrintStatus(notes.Tables[0].Rows[i][0].ToString());
                     }
                     #endregion
 

@@ -334,14 +334,14 @@ namespace ERP.FrmBaseData
         /// column shifts every index after it. An empty minor category matches only rows whose
         /// cmbZfl is an empty string.
         /// </summary>
-        private void DataGrid(string aa, string bb)
+        private void DataGrid(string major, string minor)
         {
             DataSet dataSet = new DataSet();
             SqlCommand sqlCommand = new SqlCommand(
                      "select txtLh as 料号,txtZwpm as 品名,txtYwpm,txtGgone as 规格,txtGgtwo,txtPp,txtRemark,txtGys,checkStop,dTpstartDate,dTpChangeDate,cmbABC,txtPrice,cmbBzdw,cmbBzdwName,cmbKcdw,cmbKcdwName,cmbKcwz,cmbKcwzName,Yyyy,MM,dd,txtKcl,txtCw,txtAncl,txtZsdl,txtKyl,txtZtl,txtPzzl,txtCgcztime,txtZzcztime" +
                      " from Materiel where cmbDfl=@cmbDfl and cmbZfl=@cmbZfl", DatabaseConnection.UserData.connstr);
-            sqlCommand.Parameters.AddWithValue("@cmbDfl", aa);
-            sqlCommand.Parameters.AddWithValue("@cmbZfl", bb);
+            sqlCommand.Parameters.AddWithValue("@cmbDfl", major);
+            sqlCommand.Parameters.AddWithValue("@cmbZfl", minor);
             SqlDataAdapter adapt = new SqlDataAdapter(sqlCommand);
             adapt.Fill(dataSet, "Mplbclsd");
             dGv.DataSource = dataSet.Tables[0];

@@ -27,13 +27,13 @@ namespace ERP.Stock
             // is partial, on any part of the truck number.
             str = str+" and Ship_Detail.Car_no like '%" + Car_no.Text.Trim().Replace("'", "''") + "%' ";
 
-            string sq = "select Ship_Main.Cust_no, Ship_Main.Cust_Name,Ship_Main.Ship_no,";
-            sq += "txtOrderhm,Ship_Main.Ship_Date,txtScc,txtZj,cmbSyname,Ship_Qty,Twei from ";
+            string sql = "select Ship_Main.Cust_no, Ship_Main.Cust_Name,Ship_Main.Ship_no,";
+            sql += "txtOrderhm,Ship_Main.Ship_Date,txtScc,txtZj,cmbSyname,Ship_Qty,Twei from ";
 
-            sq += " Ship_Main inner join Ship_Detail on Ship_Main.Ship_no=Ship_Detail.Ship_no and ";
-            sq = sq + " Ship_Detail.Ret_Date is  null " + str + " order by Ship_Main.Ship_no asc ";
+            sql += " Ship_Main inner join Ship_Detail on Ship_Main.Ship_no=Ship_Detail.Ship_no and ";
+            sql = sql + " Ship_Detail.Ret_Date is  null " + str + " order by Ship_Main.Ship_no asc ";
 
-            dGvStorage.DataSource = G_SqlClass.GetDs(sq).Tables[0];
+            dGvStorage.DataSource = G_SqlClass.GetDs(sql).Tables[0];
         }
 
         private void dGvStorage_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -42,10 +42,10 @@ namespace ERP.Stock
 
             // The join returns one row per shipment detail, so clicking any row ticks or unticks
             // every row with the same Ship_no, keeping a shipment's lines selected together.
-            string sa = dGvStorage.CurrentRow.Cells["Ship_no"].Value.ToString();
+            string shipNo = dGvStorage.CurrentRow.Cells["Ship_no"].Value.ToString();
             for (int i = 0; i < dGvStorage.Rows.Count; i++)
             {
-                if (dGvStorage.Rows[i].Cells["Ship_no"].Value.ToString() == sa)
+                if (dGvStorage.Rows[i].Cells["Ship_no"].Value.ToString() == shipNo)
                 {
                     if (Convert.ToBoolean(dGvStorage.Rows[i].Cells[0].Value))
                     {
@@ -68,12 +68,12 @@ namespace ERP.Stock
                 // Reads the tick as displayed. Only ticked rows are updated.
                 if ((bool)dGvStorage.Rows[i].Cells[0].EditedFormattedValue)
                 {
-                    string ss = dGvStorage.Rows[i].Cells["Ship_no"].Value.ToString();
+                    string shipNo = dGvStorage.Rows[i].Cells["Ship_no"].Value.ToString();
                     // Matches on both Ship_no and the work order, so only the details of that
                     // shipment carrying this work order get the sign-back date.
-                    string sto = "update Ship_Detail set Ret_Date='" + Ret_Date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' where Ship_no='" + ss.Replace("'", "''") + "' " + " and txtOrderhm='" + Convert.ToString(dGvStorage.Rows[i].Cells["txtOrderhm"].Value).Replace("'", "''") + "'";
+                    string update = "update Ship_Detail set Ret_Date='" + Ret_Date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' where Ship_no='" + shipNo.Replace("'", "''") + "' " + " and txtOrderhm='" + Convert.ToString(dGvStorage.Rows[i].Cells["txtOrderhm"].Value).Replace("'", "''") + "'";
 
-                    G_SqlClass.GetExecute(sto);
+                    G_SqlClass.GetExecute(update);
                 }
             }
             // Re-running the query drops the rows just signed back, because the list only shows
@@ -182,8 +182,8 @@ namespace ERP.Stock
             if (e.ColumnIndex == 0)
             {
                 DataGridView dgv = (DataGridView)sender;
-                string ss = dgv.Columns[0].HeaderText.Trim();
-                if (ss == "全选")
+                string header = dgv.Columns[0].HeaderText.Trim();
+                if (header == "全选")
                 {
                     for (int i = 0; i < dGvStorage.Rows.Count; i++)
                     {
@@ -193,7 +193,7 @@ namespace ERP.Stock
                     dgv.Columns[0].HeaderText = "取消全选";
                 }
 
-                else if (ss == "取消全选")
+                else if (header == "取消全选")
                 {
                     for (int i = 0; i < dGvStorage.Rows.Count; i++)
                     {
@@ -202,7 +202,7 @@ namespace ERP.Stock
                     }
                     dgv.Columns[0].HeaderText = "全选";
                 }
-                else if (ss == "反选")
+                else if (header == "反选")
                 {
                     for (int i = 0; i < dGvStorage.Rows.Count; i++)
                     {
