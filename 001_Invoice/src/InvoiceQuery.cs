@@ -186,7 +186,7 @@ namespace Invoice
                     // so sorting or earlier deletions do not change which lines are passed on.
                     for (int a = 0; a < TotalRows; a++)
                     {
-                        if (Convert.ToBoolean(dGv.Rows[a].Cells["checktrue"].Value) == true && dGv.Rows[a].DataBoundItem is DataRowView)
+                        if (Convert.ToBoolean(dGv.Rows[a].Cells["checktrue"].Value) == true)
                         {
                             listRow.Add(((DataRowView)dGv.Rows[a].DataBoundItem).Row);
                         }
