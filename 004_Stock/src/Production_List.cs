@@ -302,7 +302,7 @@ namespace Stock
         {
             if (MyDataGrid_Status == true)
             {
-                KhmcName1.Text = txt_Cust_no.SelectedValue == null ? "" : txt_Cust_no.SelectedValue.ToString();
+                KhmcName1.Text = Convert.ToString(txt_Cust_no.SelectedValue);
             }
         }
 
