@@ -223,6 +223,11 @@ namespace ERP.Tests
             Set(form, "OperatorCode", "HE1");
             Assert.Equal(new[] { "此工号记录存在!" }, Ui.Run(() => Raise(Ui.Find<Control>(form, "OperatorCode"), "OnLeave")));
             Assert.Equal(new[] { "王五", "生产部", "5" }, new[] { "OperatorName", "txtDeptCode", "txtPrice" }.Select(n => Get(form, n)));
+
+            // Saving the employee found keeps the password he logs in with.
+            Db.Exec("update Employee set Pwd='k9' where OperatorCode='HE1'");
+            Click(form, "btnSave");
+            Assert.Equal("k9", Db.Scalar("select Pwd from Employee where OperatorCode='HE1'"));
         }
 
         [Fact]

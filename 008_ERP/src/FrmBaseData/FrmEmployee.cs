@@ -130,7 +130,7 @@ namespace ERP.FrmBaseData
             DatabaseConnection.UserData.connstr.Close();
             DatabaseConnection.UserData.connstr.Open();
             // The count for the trimmed code decides between insert and update. Saving an existing
-            // code overwrites that record, and its password is reset to '0000000' as well.
+            // code overwrites that record but keeps its password.
             if (Convert.ToInt32(cmd.ExecuteScalar()) == 0)
             {
                 // The values list is positional, so it must follow the column order of Employee
@@ -152,7 +152,7 @@ namespace ERP.FrmBaseData
             {
                 MessageBox.Show("工号存在，则对工号为txtCode的执行更新Update");
                 SqlCommand updateCmd = new SqlCommand("Update Employee set OperatorName=@OperatorName"
-                   + ",Pwd='0000000',txtDeptCode=@txtDeptCode"
+                   + ",txtDeptCode=@txtDeptCode"
                    + ",txtPost=@txtPost"
                    + ",txtSalary=@txtSalary"
                    + ",txtType=@txtType"
@@ -446,23 +446,23 @@ namespace ERP.FrmBaseData
                                 if ((string)dsg.Rows[i].Cells[1].Value == drCode["OperatorCode"].ToString())
                                 {
                                     dsg.CurrentCell = dsg.Rows[i].Cells[0];
-                                    OperatorCode.Text = dsg[0, i].Value.ToString();
-                                    OperatorName.Text = dsg[1, i].Value.ToString();
-                                    txtDeptCode.Text = dsg[2, i].Value.ToString();
-                                    txtPost.Text = dsg[3, i].Value.ToString();
-                                    txtSalary.Text = dsg[4, i].Value.ToString();
-                                    txtType.Text = dsg[5, i].Value.ToString();
-                                    txtClassType.Text = dsg[6, i].Value.ToString();
-                                    txtMachine.Text = dsg[7, i].Value.ToString();
-                                    txtDeptMoneny.Text = dsg[8, i].Value.ToString();
-                                    txtWeal.Text = dsg[9, i].Value.ToString();
-                                    txtLaborInsurance.Text = dsg[10, i].Value.ToString();
-                                    txtJianbao.Text = dsg[11, i].Value.ToString();
-                                    txtPayMode.Text = dsg[12, i].Value.ToString();
-                                    txtPrice.Text = dsg[13, i].Value.ToString();
-                                    txtPrinting.Text = dsg[14, i].Value.ToString();
-                                    txtModel.Text = dsg[15, i].Value.ToString();
-                                    txtUnitPrice.Text = dsg[16, i].Value.ToString();
+                                    OperatorCode.Text = dsg[1, i].Value.ToString();
+                                    OperatorName.Text = dsg[2, i].Value.ToString();
+                                    txtDeptCode.Text = dsg[4, i].Value.ToString();
+                                    txtPost.Text = dsg[5, i].Value.ToString();
+                                    txtSalary.Text = dsg[6, i].Value.ToString();
+                                    txtType.Text = dsg[7, i].Value.ToString();
+                                    txtClassType.Text = dsg[8, i].Value.ToString();
+                                    txtMachine.Text = dsg[9, i].Value.ToString();
+                                    txtDeptMoneny.Text = dsg[10, i].Value.ToString();
+                                    txtWeal.Text = dsg[11, i].Value.ToString();
+                                    txtLaborInsurance.Text = dsg[12, i].Value.ToString();
+                                    txtJianbao.Text = dsg[13, i].Value.ToString();
+                                    txtPayMode.Text = dsg[14, i].Value.ToString();
+                                    txtPrice.Text = dsg[15, i].Value.ToString();
+                                    txtPrinting.Text = dsg[16, i].Value.ToString();
+                                    txtModel.Text = dsg[17, i].Value.ToString();
+                                    txtUnitPrice.Text = dsg[18, i].Value.ToString();
                                 }
                             }
                         }
@@ -499,49 +499,49 @@ namespace ERP.FrmBaseData
             {
                 dsg.CurrentCell = dsg.Rows[dsg.CurrentRow.Index + 1].Cells[0];
             }
-            // These indexes assume that columns 0 to 16 of "select * from Employee" line up with
-            // the fields in this order. Adding or reordering table columns shifts every one of
+            // These indexes follow the columns of "select * from Employee": 0 is UserID and 3 is
+            // Pwd, which no field shows. Adding or reordering table columns shifts every one of
             // them.
-            OperatorCode.Text = dsg[0, dsg.CurrentRow.Index].Value.ToString();
-            OperatorName.Text = dsg[1, dsg.CurrentRow.Index].Value.ToString();
-            txtDeptCode.Text = dsg[2, dsg.CurrentRow.Index].Value.ToString();
-            txtPost.Text = dsg[3, dsg.CurrentRow.Index].Value.ToString();
-            txtSalary.Text = dsg[4, dsg.CurrentRow.Index].Value.ToString();
-            txtType.Text = dsg[5, dsg.CurrentRow.Index].Value.ToString();
-            txtClassType.Text = dsg[6, dsg.CurrentRow.Index].Value.ToString();
-            txtMachine.Text = dsg[7, dsg.CurrentRow.Index].Value.ToString();
-            txtDeptMoneny.Text = dsg[8, dsg.CurrentRow.Index].Value.ToString();
-            txtWeal.Text = dsg[9, dsg.CurrentRow.Index].Value.ToString();
-            txtLaborInsurance.Text = dsg[10, dsg.CurrentRow.Index].Value.ToString();
-            txtJianbao.Text = dsg[11, dsg.CurrentRow.Index].Value.ToString();
-            txtPayMode.Text = dsg[12, dsg.CurrentRow.Index].Value.ToString();
-            txtPrice.Text = dsg[13, dsg.CurrentRow.Index].Value.ToString();
-            txtPrinting.Text = dsg[14, dsg.CurrentRow.Index].Value.ToString();
-            txtModel.Text = dsg[15, dsg.CurrentRow.Index].Value.ToString();
-            txtUnitPrice.Text = dsg[16, dsg.CurrentRow.Index].Value.ToString();
+            OperatorCode.Text = dsg[1, dsg.CurrentRow.Index].Value.ToString();
+            OperatorName.Text = dsg[2, dsg.CurrentRow.Index].Value.ToString();
+            txtDeptCode.Text = dsg[4, dsg.CurrentRow.Index].Value.ToString();
+            txtPost.Text = dsg[5, dsg.CurrentRow.Index].Value.ToString();
+            txtSalary.Text = dsg[6, dsg.CurrentRow.Index].Value.ToString();
+            txtType.Text = dsg[7, dsg.CurrentRow.Index].Value.ToString();
+            txtClassType.Text = dsg[8, dsg.CurrentRow.Index].Value.ToString();
+            txtMachine.Text = dsg[9, dsg.CurrentRow.Index].Value.ToString();
+            txtDeptMoneny.Text = dsg[10, dsg.CurrentRow.Index].Value.ToString();
+            txtWeal.Text = dsg[11, dsg.CurrentRow.Index].Value.ToString();
+            txtLaborInsurance.Text = dsg[12, dsg.CurrentRow.Index].Value.ToString();
+            txtJianbao.Text = dsg[13, dsg.CurrentRow.Index].Value.ToString();
+            txtPayMode.Text = dsg[14, dsg.CurrentRow.Index].Value.ToString();
+            txtPrice.Text = dsg[15, dsg.CurrentRow.Index].Value.ToString();
+            txtPrinting.Text = dsg[16, dsg.CurrentRow.Index].Value.ToString();
+            txtModel.Text = dsg[17, dsg.CurrentRow.Index].Value.ToString();
+            txtUnitPrice.Text = dsg[18, dsg.CurrentRow.Index].Value.ToString();
         }
 
         //第一条
         private void btnFirst_Click(object sender, EventArgs e)
         {
             dsg.CurrentCell = dsg.Rows[0].Cells[0];
-            OperatorCode.Text = dsg[0, dsg.CurrentRow.Index].Value.ToString();
-            OperatorName.Text = dsg[1, dsg.CurrentRow.Index].Value.ToString();
-            txtDeptCode.Text = dsg[2, dsg.CurrentRow.Index].Value.ToString();
-            txtPost.Text = dsg[3, dsg.CurrentRow.Index].Value.ToString();
-            txtSalary.Text = dsg[4, dsg.CurrentRow.Index].Value.ToString();
-            txtType.Text = dsg[5, dsg.CurrentRow.Index].Value.ToString();
-            txtClassType.Text = dsg[6, dsg.CurrentRow.Index].Value.ToString();
-            txtMachine.Text = dsg[7, dsg.CurrentRow.Index].Value.ToString();
-            txtDeptMoneny.Text = dsg[8, dsg.CurrentRow.Index].Value.ToString();
-            txtWeal.Text = dsg[9, dsg.CurrentRow.Index].Value.ToString();
-            txtLaborInsurance.Text = dsg[10, dsg.CurrentRow.Index].Value.ToString();
-            txtJianbao.Text = dsg[11, dsg.CurrentRow.Index].Value.ToString();
-            txtPayMode.Text = dsg[12, dsg.CurrentRow.Index].Value.ToString();
-            txtPrice.Text = dsg[13, dsg.CurrentRow.Index].Value.ToString();
-            txtPrinting.Text = dsg[14, dsg.CurrentRow.Index].Value.ToString();
-            txtModel.Text = dsg[15, dsg.CurrentRow.Index].Value.ToString();
-            txtUnitPrice.Text = dsg[16, dsg.CurrentRow.Index].Value.ToString();
+            OperatorCode.Text = dsg[1, dsg.CurrentRow.Index].Value.ToString();
+            OperatorName.Text = dsg[2, dsg.CurrentRow.Index].Value.ToString();
+            txtDeptCode.Text = dsg[4, dsg.CurrentRow.Index].Value.ToString();
+            txtPost.Text = dsg[5, dsg.CurrentRow.Index].Value.ToString();
+            txtSalary.Text = dsg[6, dsg.CurrentRow.Index].Value.ToString();
+            txtType.Text = dsg[7, dsg.CurrentRow.Index].Value.ToString();
+            txtClassType.Text = dsg[8, dsg.CurrentRow.Index].Value.ToString();
+            txtMachine.Text = dsg[9, dsg.CurrentRow.Index].Value.ToString();
+            txtDeptMoneny.Text = dsg[10, dsg.CurrentRow.Index].Value.ToString();
+            txtWeal.Text = dsg[11, dsg.CurrentRow.Index].Value.ToString();
+            txtLaborInsurance.Text = dsg[12, dsg.CurrentRow.Index].Value.ToString();
+            txtJianbao.Text = dsg[13, dsg.CurrentRow.Index].Value.ToString();
+            txtPayMode.Text = dsg[14, dsg.CurrentRow.Index].Value.ToString();
+            txtPrice.Text = dsg[15, dsg.CurrentRow.Index].Value.ToString();
+            txtPrinting.Text = dsg[16, dsg.CurrentRow.Index].Value.ToString();
+            txtModel.Text = dsg[17, dsg.CurrentRow.Index].Value.ToString();
+            txtUnitPrice.Text = dsg[18, dsg.CurrentRow.Index].Value.ToString();
         }
 
         //最后一条

@@ -255,9 +255,8 @@ namespace HrManager.FrmBaseData
 
 				// The message is only informational. The update runs once it is dismissed.
 				MessageBox.Show("工号存在，则对工号为txtCode的执行更新Update");
-				// Pwd is written as '0000000' here too, so saving an existing employee sets it to
-				// that value.
-				SqlCommand updateCmd = new SqlCommand("Update Employee set OperatorName=@OperatorName,Pwd='0000000',txtDeptCode=@txtDeptCode,txtPost=@txtPost,txtSalary=@txtSalary,txtType=@txtType,txtClassType=@txtClassType,txtMachine=@txtMachine,txtDeptMoneny=@txtDeptMoneny,txtWeal=@txtWeal,txtLaborInsurance=@txtLaborInsurance,txtJianbao=@txtJianbao,txtPayMode=@txtPayMode,txtPrice=@txtPrice,txtPrinting=@txtPrinting,txtModel=@txtModel,txtUnitPrice=@txtUnitPrice where OperatorCode=@OperatorCode", DatabaseConnection.UserData.connstr);
+				// Pwd is not written here, so saving an existing employee keeps the password.
+				SqlCommand updateCmd = new SqlCommand("Update Employee set OperatorName=@OperatorName,txtDeptCode=@txtDeptCode,txtPost=@txtPost,txtSalary=@txtSalary,txtType=@txtType,txtClassType=@txtClassType,txtMachine=@txtMachine,txtDeptMoneny=@txtDeptMoneny,txtWeal=@txtWeal,txtLaborInsurance=@txtLaborInsurance,txtJianbao=@txtJianbao,txtPayMode=@txtPayMode,txtPrice=@txtPrice,txtPrinting=@txtPrinting,txtModel=@txtModel,txtUnitPrice=@txtUnitPrice where OperatorCode=@OperatorCode", DatabaseConnection.UserData.connstr);
 				AddEmployeeParameters(updateCmd, mycode);
 				updateCmd.ExecuteNonQuery();
 
