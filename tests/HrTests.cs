@@ -156,6 +156,41 @@ namespace ERP.Tests
         }
 
         [Fact]
+        public void EachEditStoresItsOwnPicturesAndContractEnd()
+        {
+            foreach (var screen in new[] { Tuple.Create("FrmPersonal", "YGXXB"), Tuple.Create("FrmYGLZMD", "LZYGMD"), Tuple.Create("FrmBlickList", "BLACKLIST") })
+            {
+                string first = screen.Item2.Substring(0, 2) + "1", second = screen.Item2.Substring(0, 2) + "2";
+                Employee(first, table: screen.Item2, photo: Path.GetFileName(Picture(first + ".png")));
+                Employee(second, table: screen.Item2, photo: Path.GetFileName(Picture(second + ".png")));
+                string stored = "select picphoto, dtpHtEndate from " + screen.Item2 + " where txtGh=@p0";
+                string photo = Path.Combine(Path.GetTempPath(), first + "new.png");
+                new System.Drawing.Bitmap(4, 4).Save(photo, System.Drawing.Imaging.ImageFormat.Png);
+                Form form = Erp.OpenScreen("M005", screen.Item1);
+
+                // A zoom while editing leaves the stored picture name as it is.
+                Select(form, first);
+                Click(form, "btnEdit");
+                Click(form, "btnImgeBig_one");
+                Ui.Find<DateTimePicker>(form, "dtpHtEndate").Value = new DateTime(2022, 6, 30);
+                Click(form, "btnSave");
+                Assert.Equal(new object[] { first + ".png", new DateTime(2022, 6, 30) }, Db.Query(stored, first).Rows[0].ItemArray);
+
+                // A picture picked for the first record is not stored on the next one edited.
+                Select(form, first);
+                Click(form, "btnEdit");
+                OpenFileDialog pick = (OpenFileDialog)form.GetType().GetField("openFileImage_pic1", Any).GetValue(form);
+                pick.FileName = photo;
+                Raise(pick, "OnFileOk");
+                Click(form, "btnSave");
+                Select(form, second);
+                Click(form, "btnEdit");
+                Click(form, "btnSave");
+                Assert.Equal(new object[] { first + "new.png", second + ".png" }, new[] { first, second }.Select(gh => Db.Query(stored, gh).Rows[0][0]));
+            }
+        }
+
+        [Fact]
         public void ExcelExportsPutEachHeaderOverItsColumn()
         {
             Employee("E01");

@@ -516,7 +516,7 @@ namespace HrManager.HrManager
             txtPhone.Text = Phone;
             txtTc.Text = Tc;
             txtJsrjgx.Text = Jsrjgx;
-            txtZyjl.Text = Zwjl;
+            txtZyjl.Text = Zyjl;
             txtJl.Text = JL;
             dtpRcrq.Text = Rcrq.ToString();
             cmbZcgz.Text = Zcgz;
@@ -612,7 +612,7 @@ namespace HrManager.HrManager
             else
             {
                 MessageBox.Show("此工号资料已经存在，更新成功");
-                // An empty strPathN means no new file was chosen in this session. In that case the
+                // An empty strPathN means no new file was chosen in this edit. In that case the
                 // name is recovered from the image currently displayed, so the stored picture is
                 // kept instead of being blanked.
                 if (strPath1 == "")
@@ -778,31 +778,37 @@ namespace HrManager.HrManager
                     Csrq = Convert.ToDateTime(row[6].ToString());
                     Xb = row[7].ToString();
                     XL = row[8].ToString();
-                    Adress = row[9].ToString();
-                    Phone = row[10].ToString();
-                    Tc = row[11].ToString();
-                    Jsrjgx = row[12].ToString();
-                    JL = row[13].ToString();
-                    Rcrq = Convert.ToDateTime(row[14].ToString());
-                    Zcgz = row[15].ToString();
-                    Syq = row[16].ToString();
-                    Pzr = row[17].ToString();
-                    Bmdw = row[18].ToString();
-                    Chong = row[19].ToString();
-                    Luo = row[20].ToString();
-                    Sie = row[21].ToString();
-                    Hcw = row[22].ToString();
-                    HtstartDate = Convert.ToDateTime(row[23].ToString());
-                    HtEndate = Convert.ToDateTime(row[24].ToString());
-                    JzzStartDate = Convert.ToDateTime(row[25].ToString());
-                    JzzEndate = Convert.ToDateTime(row[26].ToString());
-                    Zwjl = row[27].ToString();
-                    Mark = row[28].ToString();
-                    picphoto.ImageLocation = destPath + @"\" + row[29].ToString();
-                    picSfz_one.ImageLocation = destPath + @"\" + row[30].ToString();
-                    picSfz_two.ImageLocation = destPath + @"\" + row[31].ToString();
-                    picByz.ImageLocation = destPath + @"\" + row[32].ToString();
-                    picZyzgz.ImageLocation = destPath + @"\" + row[33].ToString();
+                    Hyzk = row[9].ToString();
+                    Hz = row[10].ToString();
+                    Zzmm = row[11].ToString();
+                    Ss = row[12].ToString();
+                    Ls = row[13].ToString();
+                    Adress = row[14].ToString();
+                    Phone = row[15].ToString();
+                    Tc = row[16].ToString();
+                    Jsrjgx = row[17].ToString();
+                    Zyjl = row[18].ToString();
+                    JL = row[19].ToString();
+                    Rcrq = Convert.ToDateTime(row[20].ToString());
+                    Zcgz = row[21].ToString();
+                    Syq = row[22].ToString();
+                    Pzr = row[23].ToString();
+                    Bmdw = row[24].ToString();
+                    Chong = row[25].ToString();
+                    Luo = row[26].ToString();
+                    Sie = row[27].ToString();
+                    Hcw = row[28].ToString();
+                    HtstartDate = Convert.ToDateTime(row[29].ToString());
+                    HtEndate = Convert.ToDateTime(row[30].ToString());
+                    JzzStartDate = Convert.ToDateTime(row[31].ToString());
+                    JzzEndate = Convert.ToDateTime(row[32].ToString());
+                    Zwjl = row[33].ToString();
+                    Mark = row[34].ToString();
+                    picphoto.ImageLocation = destPath + @"\" + row[35].ToString();
+                    picSfz_one.ImageLocation = destPath + @"\" + row[36].ToString();
+                    picSfz_two.ImageLocation = destPath + @"\" + row[37].ToString();
+                    picByz.ImageLocation = destPath + @"\" + row[38].ToString();
+                    picZyzgz.ImageLocation = destPath + @"\" + row[39].ToString();
                     getValue();
                 }
             }
@@ -855,6 +861,8 @@ namespace HrManager.HrManager
                 btnPrint.Enabled = false;
                 TextView_True();
                 dGv.Enabled = false;
+                // Each edit starts with no picture chosen, so none carries over from the last one.
+                strPath1 = strPath2 = strPath3 = strPath4 = strPath5 = "";
             }
         }
 
@@ -1008,52 +1016,44 @@ namespace HrManager.HrManager
 
         private void btnImgeBig_five_Click(object sender, EventArgs e)
         {
-            strPath5 = picZyzgz.ImageLocation;
-            // Opens the zoom window on the file currently shown. This also overwrites strPath5
-            // with the full location instead of a bare name.
-            FrmImageZoom zoom = new FrmImageZoom(strPath5);
+            // Opens the zoom window on the file currently shown; strPath5 keeps its bare name.
+            FrmImageZoom zoom = new FrmImageZoom(picZyzgz.ImageLocation);
             zoom.Show();
         }
 
         private void btnImgeBig_five_Click_1(object sender, EventArgs e)
         {
-            strPath5 = picZyzgz.ImageLocation;
-            FrmImageZoom zoom = new FrmImageZoom(strPath5);
+            FrmImageZoom zoom = new FrmImageZoom(picZyzgz.ImageLocation);
             zoom.Show();
         }
 
         /// <summary>
-        /// Same as the other zoom buttons, for the fourth picture; strPath4 receives the full
-        /// location.
+        /// Same as the other zoom buttons, for the fourth picture.
         /// </summary>
         private void btnImgeBig_four_Click(object sender, EventArgs e)
         {
-            strPath4 = picByz.ImageLocation;
-            FrmImageZoom zoom = new FrmImageZoom(strPath4);
+            FrmImageZoom zoom = new FrmImageZoom(picByz.ImageLocation);
             zoom.Show();
         }
 
         /// <summary>
-        /// Same pattern for the photo; strPath1 receives the full location.
+        /// Same pattern for the photo.
         /// </summary>
         private void btnImgeBig_one_Click(object sender, EventArgs e)
         {
-            strPath1 = picphoto.ImageLocation;
-            FrmImageZoom zoom = new FrmImageZoom(strPath1);
+            FrmImageZoom zoom = new FrmImageZoom(picphoto.ImageLocation);
             zoom.Show();
         }
 
         private void btnImgeBig_three_Click(object sender, EventArgs e)
         {
-            strPath3 = picSfz_two.ImageLocation;
-            FrmImageZoom zoom = new FrmImageZoom(strPath3);
+            FrmImageZoom zoom = new FrmImageZoom(picSfz_two.ImageLocation);
             zoom.Show();
         }
 
         private void btnImgeBig_two_Click(object sender, EventArgs e)
         {
-            strPath2 = picSfz_one.ImageLocation;
-            FrmImageZoom zoom = new FrmImageZoom(strPath2);
+            FrmImageZoom zoom = new FrmImageZoom(picSfz_one.ImageLocation);
             zoom.Show();
         }
 

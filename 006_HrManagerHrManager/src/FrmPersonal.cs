@@ -115,7 +115,7 @@ namespace HrManager.HrManager
             this.txtPhone.Text = this.Phone;
             this.txtTc.Text = this.Tc;
             this.txtJsrjgx.Text = this.Jsrjgx;
-            this.txtZyjl.Text = this.Zwjl;
+            this.txtZyjl.Text = this.Zyjl;
             this.txtJl.Text = this.JL;
             this.dtpRcrq.Text = this.Rcrq.ToString();
             this.cmbZcgz.Text = this.Zcgz;
@@ -473,33 +473,39 @@ namespace HrManager.HrManager
                     this.Csrq = Convert.ToDateTime(ypxm.Tables[0].Rows[0][6].ToString());
                     this.Xb = ypxm.Tables[0].Rows[0][7].ToString();
                     this.XL = ypxm.Tables[0].Rows[0][8].ToString();
-                    this.Adress = ypxm.Tables[0].Rows[0][9].ToString();
-                    this.Phone = ypxm.Tables[0].Rows[0][10].ToString();
-                    this.Tc = ypxm.Tables[0].Rows[0][11].ToString();
-                    this.Jsrjgx = ypxm.Tables[0].Rows[0][12].ToString();
-                    this.JL = ypxm.Tables[0].Rows[0][13].ToString();
-                    this.Rcrq = Convert.ToDateTime(ypxm.Tables[0].Rows[0][14].ToString());
-                    this.Zcgz = ypxm.Tables[0].Rows[0][15].ToString();
-                    this.Syq = ypxm.Tables[0].Rows[0][16].ToString();
-                    this.Pzr = ypxm.Tables[0].Rows[0][17].ToString();
-                    this.Bmdw = ypxm.Tables[0].Rows[0][18].ToString();
-                    this.Chong = ypxm.Tables[0].Rows[0][19].ToString();
-                    this.Luo = ypxm.Tables[0].Rows[0][20].ToString();
-                    this.Sie = ypxm.Tables[0].Rows[0][21].ToString();
-                    this.Hcw = ypxm.Tables[0].Rows[0][22].ToString();
-                    this.HtstartDate = Convert.ToDateTime(ypxm.Tables[0].Rows[0][23].ToString());
-                    this.HtEndate = Convert.ToDateTime(ypxm.Tables[0].Rows[0][24].ToString());
-                    this.JzzStartDate = Convert.ToDateTime(ypxm.Tables[0].Rows[0][25].ToString());
-                    this.JzzEndate = Convert.ToDateTime(ypxm.Tables[0].Rows[0][26].ToString());
-                    this.Zwjl = ypxm.Tables[0].Rows[0][27].ToString();
-                    this.Mark = ypxm.Tables[0].Rows[0][28].ToString();
+                    this.Hyzk = ypxm.Tables[0].Rows[0][9].ToString();
+                    this.Hz = ypxm.Tables[0].Rows[0][10].ToString();
+                    this.Zzmm = ypxm.Tables[0].Rows[0][11].ToString();
+                    this.Ss = ypxm.Tables[0].Rows[0][12].ToString();
+                    this.Ls = ypxm.Tables[0].Rows[0][13].ToString();
+                    this.Adress = ypxm.Tables[0].Rows[0][14].ToString();
+                    this.Phone = ypxm.Tables[0].Rows[0][15].ToString();
+                    this.Tc = ypxm.Tables[0].Rows[0][16].ToString();
+                    this.Jsrjgx = ypxm.Tables[0].Rows[0][17].ToString();
+                    this.Zyjl = ypxm.Tables[0].Rows[0][18].ToString();
+                    this.JL = ypxm.Tables[0].Rows[0][19].ToString();
+                    this.Rcrq = Convert.ToDateTime(ypxm.Tables[0].Rows[0][20].ToString());
+                    this.Zcgz = ypxm.Tables[0].Rows[0][21].ToString();
+                    this.Syq = ypxm.Tables[0].Rows[0][22].ToString();
+                    this.Pzr = ypxm.Tables[0].Rows[0][23].ToString();
+                    this.Bmdw = ypxm.Tables[0].Rows[0][24].ToString();
+                    this.Chong = ypxm.Tables[0].Rows[0][25].ToString();
+                    this.Luo = ypxm.Tables[0].Rows[0][26].ToString();
+                    this.Sie = ypxm.Tables[0].Rows[0][27].ToString();
+                    this.Hcw = ypxm.Tables[0].Rows[0][28].ToString();
+                    this.HtstartDate = Convert.ToDateTime(ypxm.Tables[0].Rows[0][29].ToString());
+                    this.HtEndate = Convert.ToDateTime(ypxm.Tables[0].Rows[0][30].ToString());
+                    this.JzzStartDate = Convert.ToDateTime(ypxm.Tables[0].Rows[0][31].ToString());
+                    this.JzzEndate = Convert.ToDateTime(ypxm.Tables[0].Rows[0][32].ToString());
+                    this.Zwjl = ypxm.Tables[0].Rows[0][33].ToString();
+                    this.Mark = ypxm.Tables[0].Rows[0][34].ToString();
                     // Picture columns hold bare file names joined onto destPath. An empty name
                     // yields the Picture folder path itself.
-                    picphoto.ImageLocation = destPath + "\\" + ypxm.Tables[0].Rows[0][29].ToString();
-                    picSfz_one.ImageLocation = destPath + "\\" + ypxm.Tables[0].Rows[0][30].ToString();
-                    picSfz_two.ImageLocation = destPath + "\\" + ypxm.Tables[0].Rows[0][31].ToString();
-                    picByz.ImageLocation = destPath + "\\" + ypxm.Tables[0].Rows[0][32].ToString();
-                    picZyzgz.ImageLocation = destPath + "\\" + ypxm.Tables[0].Rows[0][33].ToString();
+                    picphoto.ImageLocation = destPath + "\\" + ypxm.Tables[0].Rows[0][35].ToString();
+                    picSfz_one.ImageLocation = destPath + "\\" + ypxm.Tables[0].Rows[0][36].ToString();
+                    picSfz_two.ImageLocation = destPath + "\\" + ypxm.Tables[0].Rows[0][37].ToString();
+                    picByz.ImageLocation = destPath + "\\" + ypxm.Tables[0].Rows[0][38].ToString();
+                    picZyzgz.ImageLocation = destPath + "\\" + ypxm.Tables[0].Rows[0][39].ToString();
                     getValue();
                 }
             }
@@ -664,36 +670,31 @@ namespace HrManager.HrManager
         #region 图片放大
         private void btnImgeBig_one_Click(object sender, EventArgs e)
         {
-            strPath1 = picphoto.ImageLocation;
-            FrmImageZoom fmz = new FrmImageZoom(strPath1);
+            FrmImageZoom fmz = new FrmImageZoom(picphoto.ImageLocation);
             fmz.Show();
         }
 
         private void btnImgeBig_two_Click(object sender, EventArgs e)
         {
-            strPath2 = picSfz_one.ImageLocation;
-            FrmImageZoom fmz = new FrmImageZoom(strPath2);
+            FrmImageZoom fmz = new FrmImageZoom(picSfz_one.ImageLocation);
             fmz.Show();
         }
 
         private void btnImgeBig_three_Click(object sender, EventArgs e)
         {
-            strPath3 = picSfz_two.ImageLocation;
-            FrmImageZoom fmz = new FrmImageZoom(strPath3);
+            FrmImageZoom fmz = new FrmImageZoom(picSfz_two.ImageLocation);
             fmz.Show();
         }
 
         private void btnImgeBig_four_Click(object sender, EventArgs e)
         {
-            strPath4 = picByz.ImageLocation;
-            FrmImageZoom fmz = new FrmImageZoom(strPath4);
+            FrmImageZoom fmz = new FrmImageZoom(picByz.ImageLocation);
             fmz.Show();
         }
 
         private void btnImgeBig_five_Click(object sender, EventArgs e)
         {
-            strPath5 = picZyzgz.ImageLocation;
-            FrmImageZoom fmz = new FrmImageZoom(strPath5);
+            FrmImageZoom fmz = new FrmImageZoom(picZyzgz.ImageLocation);
             fmz.Show();
         }
 
@@ -715,11 +716,8 @@ namespace HrManager.HrManager
 
         private void btnImgeBig_five_Click_1(object sender, EventArgs e)
         {
-            // This sets strPath5 to the full displayed location. A later save in this session
-            // stores that value as is, because insertInfo falls back to ImageLocation only when
-            // the path is empty.
-            strPath5 = picZyzgz.ImageLocation;
-            FrmImageZoom fmz = new FrmImageZoom(strPath5);
+            // The displayed location is zoomed; strPath5, which the save stores, is left as it is.
+            FrmImageZoom fmz = new FrmImageZoom(picZyzgz.ImageLocation);
             fmz.Show();
         }
         # region 回车换行事件

@@ -11,7 +11,7 @@ namespace HrManager.HrManager
     public partial class FrmYGLZMD : Form
     {
         /// <summary>
-        /// strPath1 to strPath5 hold bare file names of pictures picked in this session. They are
+        /// strPath1 to strPath5 hold bare file names of pictures picked in this edit. They are
         /// "" until a file is picked.
         /// </summary>
         string strPath1 = "";  //员工相片路径
@@ -175,7 +175,7 @@ namespace HrManager.HrManager
             txtPhone.Text= Phone;
             txtTc.Text = Tc;
             txtJsrjgx.Text = Jsrjgx;
-            txtZyjl.Text = Zwjl;
+            txtZyjl.Text = Zyjl;
             txtJl.Text= JL;
             dtpRcrq.Text =Rcrq.ToString();
             cmbZcgz.Text =Zcgz;
@@ -358,7 +358,7 @@ namespace HrManager.HrManager
                             + ",txtJl=@txtJl, dtpRcrq=@dtpRcrq,cmbZcgz=@cmbZcgz"
                             + ",txtSyq=@txtSyq,txtPzr=@txtPzr,txtBmdw=@txtBmdw"
                             + ",txtChong=@txtChong,txtLuo=@txtLuo,txtSie=@txtSie"
-                            + ",txtHcw=@txtHcw,dtpHtstartDate=@dtpHtstartDate,dtpJzzStartDate=@dtpJzzStartDate"
+                            + ",txtHcw=@txtHcw,dtpHtstartDate=@dtpHtstartDate,dtpHtEndate=@dtpHtEndate,dtpJzzStartDate=@dtpJzzStartDate"
                             + ",dtpJzzEndate=@dtpJzzEndate,txtZwjl=@txtZwjl,txtMark=@txtMark,picphoto=@picphoto"
                             + ",picSfz_one=@picSfz_one,PicSfz_two=@picSfz_two,picByz=@picByz,picZyzgz=@picZyzgz where txtGh=@txtGh";
                 SqlCommand cmdUpdate = new SqlCommand(sql, DatabaseConnection.UserData.connstr);
@@ -393,6 +393,7 @@ namespace HrManager.HrManager
                 cmdUpdate.Parameters.AddWithValue("@txtSie", txtSie.Text.Trim());
                 cmdUpdate.Parameters.AddWithValue("@txtHcw", txtHcw.Text.Trim());
                 cmdUpdate.Parameters.AddWithValue("@dtpHtstartDate", dtpHtstartDate.Text.Trim());
+                cmdUpdate.Parameters.AddWithValue("@dtpHtEndate", dtpHtEndate.Text.Trim());
                 cmdUpdate.Parameters.AddWithValue("@dtpJzzStartDate", dtpJzzStartDate.Text.Trim());
                 cmdUpdate.Parameters.AddWithValue("@dtpJzzEndate", dtpJzzEndate.Text.Trim());
                 cmdUpdate.Parameters.AddWithValue("@txtZwjl", txtZwjl.Text.Trim());
@@ -563,31 +564,37 @@ namespace HrManager.HrManager
                     Csrq =Convert.ToDateTime(ds.Tables[0].Rows[0][6].ToString());
                     Xb =ds.Tables[0].Rows[0][7].ToString();
                     XL=ds.Tables[0].Rows[0][8].ToString();
-                    Adress =ds.Tables[0].Rows[0][9].ToString();
-                    Phone =ds.Tables[0].Rows[0][10].ToString();
-                    Tc = ds.Tables[0].Rows[0][11].ToString();
-                    Jsrjgx = ds.Tables[0].Rows[0][12].ToString();
-                    JL =ds.Tables[0].Rows[0][13].ToString();
-                    Rcrq =Convert.ToDateTime(ds.Tables[0].Rows[0][14].ToString());
-                    Zcgz =ds.Tables[0].Rows[0][15].ToString();
-                    Syq = ds.Tables[0].Rows[0][16].ToString();
-                    Pzr = ds.Tables[0].Rows[0][17].ToString();
-                    Bmdw = ds.Tables[0].Rows[0][18].ToString();
-                    Chong = ds.Tables[0].Rows[0][19].ToString();
-                    Luo = ds.Tables[0].Rows[0][20].ToString();
-                    Sie = ds.Tables[0].Rows[0][21].ToString();
-                    Hcw =ds.Tables[0].Rows[0][22].ToString();
-                    HtstartDate =Convert.ToDateTime(ds.Tables[0].Rows[0][23].ToString());
-                    HtEndate =Convert.ToDateTime(ds.Tables[0].Rows[0][24].ToString());
-                    JzzStartDate =Convert.ToDateTime(ds.Tables[0].Rows[0][25].ToString());
-                    JzzEndate =Convert.ToDateTime(ds.Tables[0].Rows[0][26].ToString());
-                    Zwjl =ds.Tables[0].Rows[0][27].ToString();
-                    Mark =ds.Tables[0].Rows[0][28].ToString();
-                    picphoto.ImageLocation =destPath + @"\" + ds.Tables[0].Rows[0][29].ToString();
-                    picSfz_one.ImageLocation = destPath + @"\" + ds.Tables[0].Rows[0][30].ToString();
-                    picSfz_two.ImageLocation = destPath + @"\" + ds.Tables[0].Rows[0][31].ToString();
-                    picByz.ImageLocation = destPath + @"\" + ds.Tables[0].Rows[0][32].ToString();
-                    picZyzgz.ImageLocation = destPath + @"\" + ds.Tables[0].Rows[0][33].ToString();              
+                    Hyzk=ds.Tables[0].Rows[0][9].ToString();
+                    Hz=ds.Tables[0].Rows[0][10].ToString();
+                    Zzmm=ds.Tables[0].Rows[0][11].ToString();
+                    Ss=ds.Tables[0].Rows[0][12].ToString();
+                    Ls=ds.Tables[0].Rows[0][13].ToString();
+                    Adress =ds.Tables[0].Rows[0][14].ToString();
+                    Phone =ds.Tables[0].Rows[0][15].ToString();
+                    Tc = ds.Tables[0].Rows[0][16].ToString();
+                    Jsrjgx = ds.Tables[0].Rows[0][17].ToString();
+                    Zyjl = ds.Tables[0].Rows[0][18].ToString();
+                    JL =ds.Tables[0].Rows[0][19].ToString();
+                    Rcrq =Convert.ToDateTime(ds.Tables[0].Rows[0][20].ToString());
+                    Zcgz =ds.Tables[0].Rows[0][21].ToString();
+                    Syq = ds.Tables[0].Rows[0][22].ToString();
+                    Pzr = ds.Tables[0].Rows[0][23].ToString();
+                    Bmdw = ds.Tables[0].Rows[0][24].ToString();
+                    Chong = ds.Tables[0].Rows[0][25].ToString();
+                    Luo = ds.Tables[0].Rows[0][26].ToString();
+                    Sie = ds.Tables[0].Rows[0][27].ToString();
+                    Hcw =ds.Tables[0].Rows[0][28].ToString();
+                    HtstartDate =Convert.ToDateTime(ds.Tables[0].Rows[0][29].ToString());
+                    HtEndate =Convert.ToDateTime(ds.Tables[0].Rows[0][30].ToString());
+                    JzzStartDate =Convert.ToDateTime(ds.Tables[0].Rows[0][31].ToString());
+                    JzzEndate =Convert.ToDateTime(ds.Tables[0].Rows[0][32].ToString());
+                    Zwjl =ds.Tables[0].Rows[0][33].ToString();
+                    Mark =ds.Tables[0].Rows[0][34].ToString();
+                    picphoto.ImageLocation =destPath + @"\" + ds.Tables[0].Rows[0][35].ToString();
+                    picSfz_one.ImageLocation = destPath + @"\" + ds.Tables[0].Rows[0][36].ToString();
+                    picSfz_two.ImageLocation = destPath + @"\" + ds.Tables[0].Rows[0][37].ToString();
+                    picByz.ImageLocation = destPath + @"\" + ds.Tables[0].Rows[0][38].ToString();
+                    picZyzgz.ImageLocation = destPath + @"\" + ds.Tables[0].Rows[0][39].ToString();              
                     getValue();
                 }
             }
@@ -627,6 +634,8 @@ namespace HrManager.HrManager
                 // The grid is disabled while editing so that a selection change cannot run
                 // ViewText and overwrite the fields being edited.
                 dGv.Enabled = false;
+                // Each edit starts with no picture chosen, so none carries over from the last one.
+                strPath1 = strPath2 = strPath3 = strPath4 = strPath5 = "";
             }
         }
 
@@ -745,40 +754,35 @@ namespace HrManager.HrManager
         }
 
         /// <summary>
-        /// strPath1 is shared with the save code. After this it holds the full ImageLocation path
-        /// rather than a bare file name.
+        /// strPath1 is shared with the save code, so the zoom reads the displayed location and
+        /// leaves it as it is.
         /// </summary>
         private void btnImgeBig_one_Click(object sender, EventArgs e)
         {
             //放大
-            strPath1 = picphoto.ImageLocation;
             // FrmImageZoom is shown modeless, so several zoom windows can be open at once.
-            FrmImageZoom frm = new FrmImageZoom(strPath1);
+            FrmImageZoom frm = new FrmImageZoom(picphoto.ImageLocation);
             frm.Show();
         }
 
         private void btnImgeBig_two_Click(object sender, EventArgs e)
         {
-            strPath2 = picSfz_one.ImageLocation;
-            FrmImageZoom frm = new FrmImageZoom(strPath2);
+            FrmImageZoom frm = new FrmImageZoom(picSfz_one.ImageLocation);
             frm.Show();
         }
         private void btnImgeBig_three_Click(object sender, EventArgs e)
         {
-            strPath3 = picSfz_two.ImageLocation;
-            FrmImageZoom frm = new FrmImageZoom(strPath3);
+            FrmImageZoom frm = new FrmImageZoom(picSfz_two.ImageLocation);
             frm.Show();
         }
         private void btnImgeBig_four_Click(object sender, EventArgs e)
         {
-            strPath4 = picByz.ImageLocation;
-            FrmImageZoom frm = new FrmImageZoom(strPath4);
+            FrmImageZoom frm = new FrmImageZoom(picByz.ImageLocation);
             frm.Show();
         }
         private void btnImgeBig_five_Click(object sender, EventArgs e)
         {
-            strPath5 = picZyzgz.ImageLocation;
-            FrmImageZoom frm = new FrmImageZoom(strPath5);
+            FrmImageZoom frm = new FrmImageZoom(picZyzgz.ImageLocation);
             frm.Show();
         }
 
@@ -799,8 +803,7 @@ namespace HrManager.HrManager
         /// </summary>
         private void btnImgeBig_five_Click_1(object sender, EventArgs e)
         {
-            strPath5 = picZyzgz.ImageLocation;
-            FrmImageZoom frm = new FrmImageZoom(strPath5);
+            FrmImageZoom frm = new FrmImageZoom(picZyzgz.ImageLocation);
             frm.Show();
         }
 
