@@ -71,6 +71,13 @@ namespace ERP.Tests
             Assert.Equal("LM1", saved.Rows[0]["Machine"]);
             Assert.Equal("LT7-B", saved.Rows[1]["txtOrderhm"]);
 
+            // Amending the new slip before reloading it updates its saved lines.
+            Ui.Click(Ui.Find<Button>(form, "btnAmend"));
+            lines.CurrentCell = lines.Rows[0].Cells["txtOrderhm1"];
+            lines.Rows[0].Cells["BigPaper_Inventory1"].Value = "8";
+            Assert.Contains("数据保存成功", Ui.Run(() => Ui.Click(Ui.Find<Button>(form, "btnSave"))));
+            Assert.Equal("8", Db.Scalar("select BigPaper_Inventory from LingLiao where LingLao_No=@p0 and txtOrderhm=@p1", number, lines.Rows[0].Cells["txtOrderhm1"].Value));
+
             // 新增 clears the screen; 查询 picks the requisition in LingYou_Find and loads it again.
             Ui.Click(Ui.Find<Button>(form, "btnAdd"));
             Assert.Equal(0, lines.Rows.Count);

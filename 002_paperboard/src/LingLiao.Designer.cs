@@ -1898,7 +1898,7 @@ namespace paperboard
                          + " MinPaper_Inventory='" + SqlText(dt_Paper.Rows[i]["MinPaper_Inventory"]) + "',kys_A='" + SqlText(dt_Paper.Rows[i]["kys_A"]) + "',kys_B='" + SqlText(dt_Paper.Rows[i]["kys_B"]) + "',kys_C='" + SqlText(dt_Paper.Rows[i]["kys_C"]) + "',"
                          + " cmbYszlName='" + SqlText(dt_Paper.Rows[i]["cmbYszlName"]) + "',ChaiPrice='" + SqlText(dt_Paper.Rows[i]["ChaiPrice"]) + "',DanPrice='" + SqlText(dt_Paper.Rows[i]["DanPrice"]) + "',Paper_Date='" + SqlText(dt_Paper.Rows[i]["Paper_Date"]) + "',"
                          + " M='" + SqlText(dt_Paper.Rows[i]["M"]) + "',MM='" + SqlText(dt_Paper.Rows[i]["MM"]) + "',kys_D='" + SqlText(dt_Paper.Rows[i]["kys_D"]) + "',kys_E='" + SqlText(dt_Paper.Rows[i]["kys_E"]) + "',kys_F='" + SqlText(dt_Paper.Rows[i]["kys_F"]) + "',"
-                         + " KhmcName='" + SqlText(dt_Paper.Rows[i]["KhmcName"]) + "',Amount='" + SqlText(dt_Paper.Rows[i]["Amount"]) + "',txtZbyq='" + SqlText(dt_Paper.Rows[i]["txtZbyq"]) + "',cmbShdd='" + SqlText(dt_Paper.Rows[i]["cmbShdd"]) + "' where LingLao_No='" + SqlText(dt_Paper.Rows[i]["LingLao_No"]) + "'"
+                         + " KhmcName='" + SqlText(dt_Paper.Rows[i]["KhmcName"]) + "',Amount='" + SqlText(dt_Paper.Rows[i]["Amount"]) + "',txtZbyq='" + SqlText(dt_Paper.Rows[i]["txtZbyq"]) + "',cmbShdd='" + SqlText(dt_Paper.Rows[i]["cmbShdd"]) + "' where LingLao_No='" + SqlText(LingLao_No.Text.Trim()) + "'"
                          + " and txtOrderhm='" + SqlText(dt_Paper.Rows[i]["txtOrderhm"]) + "' ";
                         strSqls.Add(strSql);
 
@@ -1928,8 +1928,9 @@ namespace paperboard
                     this.btnControl();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
         #endregion
