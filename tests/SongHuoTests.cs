@@ -100,6 +100,11 @@ namespace ERP.Tests
             string text = XlsText(book);
             Assert.Contains("SM-O2", text);
             Assert.DoesNotContain("SM-O4", text);
+
+            // With only one customer code given, neither runs a query.
+            Ui.Find<ComboBox>(form, "txt_Cust_no2").Text = "";
+            Click(form, "btnPrint");
+            Click(form, "btnExcel");
         }
 
         [Fact]
@@ -116,6 +121,10 @@ namespace ERP.Tests
             Assert.DoesNotContain("IR-O2", xml);
             Click(form, "btnExcel");
             Assert.Contains("IR-O1", XlsText(book));
+
+            Ui.Find<ComboBox>(form, "txt_Cust_no1").Text = "IR01";
+            Click(form, "btnPrint");
+            Click(form, "btnExcel");
         }
 
         [Fact]

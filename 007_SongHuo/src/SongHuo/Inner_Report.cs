@@ -409,6 +409,8 @@ namespace SongHuo
                 this.query_num = sqlString + Date_Period + "  Order by KhmcCode Asc,Ship_Date Asc,Ship_Main.Ship_no Asc";
 
             }
+            // With only one customer code given, no query is built and nothing is shown.
+            if (this.query_num == null) return;
             DataSet ds = new DataSet();
             ds = G_SqlExecute.GetDs(this.query_num);
             if (ds.Tables[0].Rows.Count > 0)
@@ -464,6 +466,8 @@ namespace SongHuo
             {
                 this.query_num = sqlString + Date_Period + " Order by KhmcCode Asc,Ship_Main.Ship_Date Asc,Ship_Main.Ship_no Asc";
             }
+            // With only one customer code given, no query is built and nothing is shown.
+            if (this.query_num == null) return;
             DataSet ds = new DataSet();
             ds = G_SqlExecute.GetDs(this.query_num);
 

@@ -164,6 +164,8 @@ namespace SongHuo
             {
                 this.query_num = strsql + pc3 + "  Order by KhmcCode Asc,Ship_Date Asc,Ship_Main.Ship_no Asc";
             }
+            // With only one customer code given, no query is built and nothing is shown.
+            if (this.query_num == null) return;
 
             DataSet ds = new DataSet();
             ds = G_SqlExecute.GetDs(query_num);
@@ -239,6 +241,8 @@ namespace SongHuo
             {
                 this.query_num = strsql + pc3 + " Order by KhmcCode Asc,Ship_Main.Ship_Date Asc,Ship_Main.Ship_no Asc";
             }
+            // With only one customer code given, no query is built and nothing is shown.
+            if (this.query_num == null) return;
 
             DataSet ds = new DataSet();
             ds = G_SqlExecute.GetDs(query_num);
