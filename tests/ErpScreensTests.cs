@@ -289,6 +289,10 @@ namespace ERP.Tests
             Sort(grid, 2);
             Click(form, "btnReduce", "确认要删除此行记录吗？");
             Assert.Equal(new object[] { "A1" }, Db.Query("select ggdm from ZhiXiangMinShe where cmbCode='X01'").Rows.Cast<DataRow>().Select(r => r[0]));
+
+            // Removing the last spec row removes the box type with it.
+            Click(form, "btnReduce", "确认要删除此行记录吗？", "记录删除成功!");
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("select (select count(*) from xjzlsd where cmbCode='X01') + (select count(*) from ZhiXiangMinShe where cmbCode='X01')")));
         }
 
         [Fact]

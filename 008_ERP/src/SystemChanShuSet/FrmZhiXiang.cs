@@ -486,9 +486,9 @@ namespace ERP.SystemChanShuSet
                     {
 
 
-                        // With one row or none, the type header in xjzlsd is deleted instead;
-                        // ds1.Clear below only discards the local rows and sends no deletes.
-                        string strSql = "delete from xjzlsd where cmbCode=@cmbCode ";
+                        // With one row or none, the type header in xjzlsd is deleted instead,
+                        // together with its spec rows; ds1.Clear below only discards the local rows.
+                        string strSql = "delete from xjzlsd where cmbCode=@cmbCode; delete from ZhiXiangMinshe where cmbCode=@cmbCode ";
                         SqlCommand cmdDelete = new SqlCommand(strSql, UserData.connstr);
                         cmdDelete.Parameters.AddWithValue("@cmbCode", cmbCode1.Text.Trim());
                         UserData.connstr.Close();
