@@ -64,7 +64,8 @@ namespace ERP.Tests
             // Amend: an unknown paper is refused, a known one fills its flute; the number stays.
             Ui.Click(Ui.Find<Button>(form, "btnAmend"));
             Ui.Click(Ui.Find<Button>(form, "btnAdd_Danbe"));
-            Assert.Contains("没有此纸质配方,请先在基本资料设定此纸质", Ui.Run(() => SetCell(grid, 1, "Quo_Paper", "ZZZ")));
+            Assert.Equal(new[] { "没有此纸质配方,请先在基本资料设定此纸质" }, Ui.Run(() => SetCell(grid, 1, "Quo_Paper", "ZZZ")));
+            Assert.Equal("", Convert.ToString(grid.Rows[1].Cells["Quo_Paper"].Value));
             SetCell(grid, 1, "Quo_Paper", "K5B");
             SetCell(grid, 0, "Quo_Sale_Price", 4m);
             Assert.Contains("保存成功", Ui.Run(() => Ui.Click(Ui.Find<Button>(form, "btnSave"))));
@@ -83,6 +84,7 @@ namespace ERP.Tests
 
             // 新增 then picking the same customer again keeps its code and name.
             Ui.Click(Ui.Find<Button>(form, "btnAdd"));
+            Assert.Equal(new[] { "确认要删除此行记录吗？" }, Ui.Run(() => Ui.Click(Ui.Find<Button>(form, "btnDel_Danbe"))));
             cust.SelectedIndex = cust.FindStringExact("PQ01");
             Ui.Click(Ui.Find<Button>(form, "btnAdd_Danbe"));
             SetCell(grid, 0, "Quo_Paper", "K3A");

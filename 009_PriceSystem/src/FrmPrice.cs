@@ -279,7 +279,7 @@ namespace PriceSystem
         {
             DialogResult dr;
             dr = MessageBox.Show("确认要删除此行记录吗？", "提示信息！", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (dr == DialogResult.Yes)
+            if (dr == DialogResult.Yes && this.dGv_Price.CurrentRow != null)
             {
                 string s;
                 s = "delete Quote where Quo_Paper='" + SqlText(this.dGv_Price.Rows[this.dGv_Price.CurrentRow.Index].Cells["Quo_Paper"].Value) + "' and Quo_Cust_no='" + SqlText(Quo_Cust_no.Text.Trim()) + "' ";
@@ -341,6 +341,11 @@ namespace PriceSystem
                     {
                         MessageBox.Show("没有此纸质配方,请先在基本资料设定此纸质");
                         dGv_Price.CancelEdit();
+                        // The typed code is already in the row, so it is put back to the last paper
+                        // found (kept in papermass) without looking it up again.
+                        DataGridView_Status = 0;
+                        dGv_Price.Rows[dGv_Price.CurrentRow.Index].Cells["Quo_Paper"].Value = dGv_Price.Rows[dGv_Price.CurrentRow.Index].Cells["papermass"].Value;
+                        DataGridView_Status = 1;
                     }
                 }
             }
