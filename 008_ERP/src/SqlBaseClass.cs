@@ -143,11 +143,13 @@ namespace ERP
         /// <returns>SqlDataReader</returns>
         public SqlDataReader GetReader(string cmdtxt)
         {
-            // Returns null after showing the error if the command fails.
+            // Returns null after showing the error if the command fails. Closing the returned
+            // reader closes its connection.
             G_Com = new SqlCommand(cmdtxt, GetCon());
+            SqlDataReader G_Reader = null;
             try
             {
-                SqlDataReader G_Reader = G_Com.ExecuteReader();
+                G_Reader = G_Com.ExecuteReader(CommandBehavior.CloseConnection);
                 return G_Reader;
             }
             catch (Exception ex)
@@ -157,8 +159,11 @@ namespace ERP
             }
             finally
             {
-                GetCon().Close();
-                GetCon().Dispose();
+                if (G_Reader == null)
+                {
+                    G_Con.Close();
+                    G_Con.Dispose();
+                }
             }
         }       
 
