@@ -808,7 +808,9 @@ namespace HrManager.HrManager
         {
             // The edit dialogs read these fields by column position: 0 is Id, 1 is the hidden
             // staff number, and 2 onward follow the select list in View1. Reordering that select
-            // shifts every value passed to FrmQGJL.
+            // shifts every value passed to FrmQGJL. With no row on the tab there is nothing to
+            // edit.
+            if (this.dgv1.CurrentRow == null) return;
             this._Id = this.dgv1[0, this.dgv1.CurrentRow.Index].Value.ToString();
             this._Qzyq = this.dgv1[2, this.dgv1.CurrentRow.Index].Value.ToString();
             this._Szyq = this.dgv1[3, this.dgv1.CurrentRow.Index].Value.ToString();
@@ -849,7 +851,7 @@ namespace HrManager.HrManager
 
         /// <summary>
         /// The guard checks only that an employee is chosen; the row deleted is the current row of
-        /// the grid on the selected tab.
+        /// the grid on the selected tab, and a tab with no rows deletes nothing.
         /// </summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
@@ -865,6 +867,7 @@ namespace HrManager.HrManager
                     {
                         case 0:
                             {
+                                if (this.dgv1.CurrentRow == null) return;
                                 SqlCommand sqlCommand = new SqlCommand("Delete from QZJL where Id=@Id", UserData.connstr);
                                 sqlCommand.Parameters.AddWithValue("@Id", this.dgv1[0, this.dgv1.CurrentRow.Index].Value.ToString());
                                 // ExecuteNonQuery does not open the connection itself; it relies
@@ -876,6 +879,7 @@ namespace HrManager.HrManager
                             }
                         case 1:
                             {
+                                if (this.dgv2.CurrentRow == null) return;
                                 SqlCommand sqlCommand = new SqlCommand("Delete from GSJL where Id=@Id", UserData.connstr);
                                 sqlCommand.Parameters.AddWithValue("@Id", this.dgv2[0, this.dgv2.CurrentRow.Index].Value.ToString());
                                 sqlCommand.ExecuteNonQuery();
@@ -884,6 +888,7 @@ namespace HrManager.HrManager
                             }
                         case 2:
                             {
+                                if (this.dgv3.CurrentRow == null) return;
                                 SqlCommand sqlCommand = new SqlCommand("Delete from ZFJL where Id=@Id", UserData.connstr);
                                 sqlCommand.Parameters.AddWithValue("@Id", this.dgv3[0, this.dgv3.CurrentRow.Index].Value.ToString());
                                 sqlCommand.ExecuteNonQuery();
@@ -892,6 +897,7 @@ namespace HrManager.HrManager
                             }
                         case 3:
                             {
+                                if (this.dgv4.CurrentRow == null) return;
                                 SqlCommand sqlCommand = new SqlCommand("Delete from ZWJL where Id=@Id", UserData.connstr);
                                 sqlCommand.Parameters.AddWithValue("@Id", this.dgv4[0, this.dgv4.CurrentRow.Index].Value.ToString());
                                 sqlCommand.ExecuteNonQuery();
@@ -921,6 +927,7 @@ namespace HrManager.HrManager
 
         private void TextView2()
         {
+            if (this.dgv2.CurrentRow == null) return;
             this._Id_GS = this.dgv2[0, this.dgv2.CurrentRow.Index].Value.ToString();
             this._Gsday = this.dgv2[2, this.dgv2.CurrentRow.Index].Value.ToString();
             this._Gstime = this.dgv2[3, this.dgv2.CurrentRow.Index].Value.ToString();
@@ -932,6 +939,7 @@ namespace HrManager.HrManager
 
         private void TextView3()
         {
+            if (this.dgv3.CurrentRow == null) return;
             this._Id_Zf = this.dgv3[0, this.dgv3.CurrentRow.Index].Value.ToString();
             this._Zfdate = this.dgv3[2, this.dgv3.CurrentRow.Index].Value.ToString();
             this._Ffdate = this.dgv3[3, this.dgv3.CurrentRow.Index].Value.ToString();
@@ -946,6 +954,7 @@ namespace HrManager.HrManager
 
         private void TextView4()
         {
+            if (this.dgv4.CurrentRow == null) return;
             this._Id_Zs = this.dgv4[0, this.dgv4.CurrentRow.Index].Value.ToString();
             this._Zsdate = this.dgv4[2, this.dgv4.CurrentRow.Index].Value.ToString();
             this._Ybm = this.dgv4[3, this.dgv4.CurrentRow.Index].Value.ToString();
