@@ -177,8 +177,8 @@ namespace HrManager.HrManager
         {
             // Picture files are copied into this folder, and the database keeps only their file
             // names. Display paths are rebuilt as destPath + "\" + name, so a startup folder of
-            // C:\App and a stored name of a.jpg give C:\App\Picture\a.jpg. File.Copy throws if the
-            // folder does not exist.
+            // C:\App and a stored name of a.jpg give C:\App\Picture\a.jpg. The folder is created
+            // when a picture is picked.
             destPath = Application.StartupPath + @"\Picture";
             strPath1 = "";
             strPath2 = "";
@@ -1059,9 +1059,10 @@ namespace HrManager.HrManager
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            // This needs a current row and only moves within 0..RowCount-1. Setting CurrentCell
-            // raises SelectionChanged, which refreshes the fields when the handler is attached.
-            if ((dGv.CurrentRow.Index + 1) < dGv.RowCount)
+            // With no current row nothing moves; otherwise it only moves within 0..RowCount-1.
+            // Setting CurrentCell raises SelectionChanged, which refreshes the fields when the
+            // handler is attached.
+            if (dGv.CurrentRow != null && (dGv.CurrentRow.Index + 1) < dGv.RowCount)
             {
                 dGv.CurrentCell = dGv.Rows[dGv.CurrentRow.Index + 1].Cells[0];
             }
@@ -1070,7 +1071,7 @@ namespace HrManager.HrManager
         private void btnPreviou_Click(object sender, EventArgs e)
         {
             // The mirror of btnNext_Click: the move stops at row 0.
-            if ((dGv.CurrentRow.Index - 1) >= 0)
+            if (dGv.CurrentRow != null && (dGv.CurrentRow.Index - 1) >= 0)
             {
                 dGv.CurrentCell = dGv.Rows[dGv.CurrentRow.Index - 1].Cells[0];
             }
@@ -2203,6 +2204,7 @@ namespace HrManager.HrManager
             string fileName = openFileImage_pic1.FileName;
             picphoto.Image = Image.FromFile(fileName);
             strPath1 = Path.GetFileName(fileName);
+            Directory.CreateDirectory(destPath);
             File.Copy(openFileImage_pic1.FileName, destPath + @"\" + Path.GetFileName(fileName), true);
         }
 
@@ -2215,6 +2217,7 @@ namespace HrManager.HrManager
             strPath2 = openFileImage_pic2.FileName;
             picSfz_one.Image = Image.FromFile(strPath2);
             strPath2 = Path.GetFileName(strPath2);
+            Directory.CreateDirectory(destPath);
             File.Copy(openFileImage_pic2.FileName, destPath + @"\" + Path.GetFileName(strPath2), true);
         }
 
@@ -2226,6 +2229,7 @@ namespace HrManager.HrManager
             strPath3 = openFileImage_pic3.FileName;
             picSfz_two.Image = Image.FromFile(strPath3);
             strPath3 = Path.GetFileName(strPath3);
+            Directory.CreateDirectory(destPath);
             File.Copy(openFileImage_pic3.FileName, destPath + @"\" + Path.GetFileName(strPath3), true);
         }
 
@@ -2237,6 +2241,7 @@ namespace HrManager.HrManager
             strPath4 = openFileImage_pic4.FileName;
             picByz.Image = Image.FromFile(strPath4);
             strPath4 = Path.GetFileName(strPath4);
+            Directory.CreateDirectory(destPath);
             File.Copy(openFileImage_pic4.FileName, destPath + @"\" + Path.GetFileName(strPath4), true);
         }
 
@@ -2248,6 +2253,7 @@ namespace HrManager.HrManager
             strPath5 = openFileImage_pic5.FileName;
             picZyzgz.Image = Image.FromFile(strPath5);
             strPath5 = Path.GetFileName(strPath5);
+            Directory.CreateDirectory(destPath);
             File.Copy(openFileImage_pic5.FileName, destPath + @"\" + Path.GetFileName(strPath5), true);
         }
 

@@ -168,7 +168,8 @@ namespace HrManager.HrManager
             strPath2 = openFileImage_pic2.FileName;
             picSfz_one.Image = Image.FromFile(strPath2);
             strPath2 = Path.GetFileName(strPath2);
-            // This assumes destPath already exists; only the photo handler creates it.
+            // The Picture folder is created when it does not exist yet.
+            System.IO.Directory.CreateDirectory(destPath);
             System.IO.File.Copy(openFileImage_pic2.FileName, destPath + "\\" + System.IO.Path.GetFileName(strPath2), true);
         }
 
@@ -177,6 +178,7 @@ namespace HrManager.HrManager
             strPath3 = openFileImage_pic3.FileName;
             picSfz_two.Image = Image.FromFile(strPath3);
             strPath3 = Path.GetFileName(strPath3);
+            System.IO.Directory.CreateDirectory(destPath);
             System.IO.File.Copy(openFileImage_pic3.FileName, destPath + "\\" + System.IO.Path.GetFileName(strPath3), true);
         }
         //职业资格证
@@ -185,6 +187,7 @@ namespace HrManager.HrManager
             strPath4 = openFileImage_pic4.FileName;
             picByz.Image = Image.FromFile(strPath4);
             strPath4 = Path.GetFileName(strPath4);
+            System.IO.Directory.CreateDirectory(destPath);
             System.IO.File.Copy(openFileImage_pic4.FileName, destPath + "\\" + System.IO.Path.GetFileName(strPath4), true);
         }
         //计生证
@@ -193,6 +196,7 @@ namespace HrManager.HrManager
             strPath5 = openFileImage_pic5.FileName;
             picZyzgz.Image = Image.FromFile(strPath5);
             strPath5 = Path.GetFileName(strPath5);
+            System.IO.Directory.CreateDirectory(destPath);
             System.IO.File.Copy(openFileImage_pic5.FileName, destPath + "\\" + System.IO.Path.GetFileName(strPath5), true);
 
         }
@@ -946,7 +950,7 @@ namespace HrManager.HrManager
         {
             // This stops at the first row. Changing CurrentCell raises SelectionChanged, which
             // fills the editor once dGv_Enter has attached the handler.
-            if (dGv.CurrentRow.Index - 1 >= 0)
+            if (dGv.CurrentRow != null && dGv.CurrentRow.Index - 1 >= 0)
             {
                 dGv.CurrentCell = dGv.Rows[dGv.CurrentRow.Index - 1].Cells[0];
             }
@@ -956,7 +960,7 @@ namespace HrManager.HrManager
         {
             // This stops at the last row. RowCount has no new-row placeholder because
             // AllowUserToAddRows is false.
-            if (dGv.CurrentRow.Index + 1 < dGv.RowCount)
+            if (dGv.CurrentRow != null && dGv.CurrentRow.Index + 1 < dGv.RowCount)
             {
                 dGv.CurrentCell = dGv.Rows[dGv.CurrentRow.Index + 1].Cells[0];
             }
@@ -1112,6 +1116,11 @@ namespace HrManager.HrManager
                 if (G_SqlClass.GetExecute(strCmd))
                 {
                     MessageBox.Show("离厂操作成功！");
+                }
+                else
+                {
+                    // A failed copy has shown its error; the employee's row stays in YGXXB.
+                    return;
                 }
                 string strCmd1 = "delete from YGXXB where txtGh='" + gh + "' ";
                 G_SqlClass.GetExecute(strCmd1);

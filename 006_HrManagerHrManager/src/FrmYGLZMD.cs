@@ -207,6 +207,7 @@ namespace HrManager.HrManager
             // cancelling the edit leaves the file on the share. Files are kept by bare name with
             // overwrite on, so a later upload named "a.jpg" for any record replaces the image that
             // every record storing "a.jpg" points at.
+            Directory.CreateDirectory(destPath);
             File.Copy(openFileImage_pic1.FileName, destPath + @"\" + Path.GetFileName(fileName), true);       
         }
         private void openFileImage_FileOk2(object sender, System.ComponentModel.CancelEventArgs e)
@@ -214,6 +215,7 @@ namespace HrManager.HrManager
             strPath2 = openFileImage_pic2.FileName;
             picSfz_one.Image = Image.FromFile(strPath2);
             strPath2 = Path.GetFileName(strPath2);
+            Directory.CreateDirectory(destPath);
             File.Copy(openFileImage_pic2.FileName, destPath + @"\" + Path.GetFileName(strPath2), true);
         }
 
@@ -224,6 +226,7 @@ namespace HrManager.HrManager
             picSfz_two.Image = Image.FromFile(strPath3);
 
             strPath3 = Path.GetFileName(strPath3);
+            Directory.CreateDirectory(destPath);
             File.Copy(openFileImage_pic3.FileName, destPath + @"\" + Path.GetFileName(strPath3), true);
         }
         //职业资格证
@@ -233,6 +236,7 @@ namespace HrManager.HrManager
             picByz.Image = Image.FromFile(strPath4);
 
             strPath4 = Path.GetFileName(strPath4);
+            Directory.CreateDirectory(destPath);
             File.Copy(openFileImage_pic4.FileName, destPath + @"\" + Path.GetFileName(strPath4), true);
         }
 
@@ -243,6 +247,7 @@ namespace HrManager.HrManager
             picZyzgz.Image = Image.FromFile(strPath5);
          
             strPath5 = Path.GetFileName(strPath5);
+            Directory.CreateDirectory(destPath);
             File.Copy(openFileImage_pic5.FileName, destPath + @"\" + Path.GetFileName(strPath5), true);
         }
         #region 插入
@@ -1031,7 +1036,7 @@ namespace HrManager.HrManager
         /// </summary>
         private void btnPreviou_Click(object sender, EventArgs e)
         {
-            if ((dGv.CurrentRow.Index - 1) >= 0)
+            if (dGv.CurrentRow != null && (dGv.CurrentRow.Index - 1) >= 0)
             {
                 dGv.CurrentCell = dGv.Rows[dGv.CurrentRow.Index - 1].Cells[0];
             }
@@ -1040,7 +1045,7 @@ namespace HrManager.HrManager
         private void btnNext_Click(object sender, EventArgs e)
         {
             // The index must stay below RowCount, so on the last row nothing moves.
-            if ((dGv.CurrentRow.Index + 1) < dGv.RowCount)
+            if (dGv.CurrentRow != null && (dGv.CurrentRow.Index + 1) < dGv.RowCount)
             {
                 dGv.CurrentCell = dGv.Rows[dGv.CurrentRow.Index + 1].Cells[0];
             }
