@@ -210,33 +210,34 @@ namespace ERP.FrmBaseData
         //控制增加、编辑、删除、查询、打印、退出是否可用
         private void btnControl()
         {
-            // Each Enabled flag here is flipped, not set, so calls must come in pairs: Add or Edit
-            // switches to entry mode and Save or Cancel switches back. Load calls this once, which
-            // turns on the buttons the designer leaves disabled and locks the input fields for
-            // browsing. One unpaired call leaves the form in the opposite mode.
+            // Each button's Enabled flag here is flipped, not set, so calls must come in pairs: Add,
+            // Edit or Query switches to entry mode and Save or Cancel switches back. Load calls
+            // this once, which turns on the buttons the designer leaves disabled. The input fields
+            // follow btnExit: open while it is off, locked for browsing while it is on, whatever
+            // Edit or Query set them to. One unpaired call leaves the form in the opposite mode.
             btnAdd.Enabled = !btnAdd.Enabled;
             btnAmend.Enabled = !btnAmend.Enabled;
             btnDelete.Enabled = !btnDelete.Enabled;
             btnQuery.Enabled = !btnQuery.Enabled;
             btnPrint.Enabled = !btnPrint.Enabled;
             btnExit.Enabled = !btnExit.Enabled;
-            OperatorCode.Enabled = !OperatorCode.Enabled;
-            OperatorName.Enabled = !OperatorName.Enabled;
-            txtDeptCode.Enabled = !txtDeptCode.Enabled;
-            txtPost.Enabled = !txtPost.Enabled;
-            txtSalary.Enabled = !txtSalary.Enabled;
-            txtType.Enabled = !txtType.Enabled;
-            txtClassType.Enabled = !txtClassType.Enabled;
-            txtMachine.Enabled = !txtMachine.Enabled;
-            txtDeptMoneny.Enabled = !txtDeptMoneny.Enabled;
-            txtWeal.Enabled = !txtWeal.Enabled;
-            txtLaborInsurance.Enabled = !txtLaborInsurance.Enabled;
-            txtJianbao.Enabled = !txtJianbao.Enabled;
-            txtPayMode.Enabled = !txtPayMode.Enabled;
-            txtPrice.Enabled = !txtPrice.Enabled;
-            txtPrinting.Enabled = !txtPrinting.Enabled;
-            txtModel.Enabled = !txtModel.Enabled;
-            txtUnitPrice.Enabled = !txtUnitPrice.Enabled;
+            OperatorCode.Enabled = !btnExit.Enabled;
+            OperatorName.Enabled = !btnExit.Enabled;
+            txtDeptCode.Enabled = !btnExit.Enabled;
+            txtPost.Enabled = !btnExit.Enabled;
+            txtSalary.Enabled = !btnExit.Enabled;
+            txtType.Enabled = !btnExit.Enabled;
+            txtClassType.Enabled = !btnExit.Enabled;
+            txtMachine.Enabled = !btnExit.Enabled;
+            txtDeptMoneny.Enabled = !btnExit.Enabled;
+            txtWeal.Enabled = !btnExit.Enabled;
+            txtLaborInsurance.Enabled = !btnExit.Enabled;
+            txtJianbao.Enabled = !btnExit.Enabled;
+            txtPayMode.Enabled = !btnExit.Enabled;
+            txtPrice.Enabled = !btnExit.Enabled;
+            txtPrinting.Enabled = !btnExit.Enabled;
+            txtModel.Enabled = !btnExit.Enabled;
+            txtUnitPrice.Enabled = !btnExit.Enabled;
 
 
             // These run after the flips above, so whatever CortrolButtonEnabled decides for these
@@ -277,8 +278,8 @@ namespace ERP.FrmBaseData
         //编辑
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            OperatorCode.Enabled = false;
             btnControl();
+            OperatorCode.Enabled = false;
         }
 
         //删除
@@ -295,6 +296,7 @@ namespace ERP.FrmBaseData
         //查询
         private void btnQuery_Click(object sender, EventArgs e)
         {
+            btnControl();
             OperatorCode.Focus();
             OperatorCode.Text = "";
             OperatorCode.Enabled = true;
@@ -314,7 +316,6 @@ namespace ERP.FrmBaseData
             txtPrinting.Enabled = false;
             txtModel.Enabled = false;
             txtUnitPrice.Enabled = false;
-            btnControl();
         }
 
         //打印
@@ -366,6 +367,8 @@ namespace ERP.FrmBaseData
 
         private void dsg_SelectionChanged(object sender, EventArgs e)
         {
+            // CurrentRow is null while the grid is empty.
+            if (dsg.CurrentRow == null) return;
             // Row 0 has nothing before it, so First and Previous are turned off.
             if (dsg.CurrentRow.Index == 0)
             {
@@ -494,7 +497,8 @@ namespace ERP.FrmBaseData
         private void btnNext_Click(object sender, EventArgs e)
         {
             // On the last row the index stays the same, and the current row's values are read
-            // again.
+            // again. An empty grid has nothing to read.
+            if (dsg.CurrentRow == null) return;
             if (dsg.CurrentRow.Index + 1 < dsg.RowCount)
             {
                 dsg.CurrentCell = dsg.Rows[dsg.CurrentRow.Index + 1].Cells[0];
@@ -524,6 +528,7 @@ namespace ERP.FrmBaseData
         //第一条
         private void btnFirst_Click(object sender, EventArgs e)
         {
+            if (dsg.RowCount == 0) return;
             dsg.CurrentCell = dsg.Rows[0].Cells[0];
             OperatorCode.Text = dsg[1, dsg.CurrentRow.Index].Value.ToString();
             OperatorName.Text = dsg[2, dsg.CurrentRow.Index].Value.ToString();
@@ -549,13 +554,14 @@ namespace ERP.FrmBaseData
         {
             // Moving CurrentCell raises SelectionChanged, which fills the fields and updates the
             // navigation buttons, so nothing is copied here.
+            if (dsg.RowCount == 0) return;
             dsg.CurrentCell = dsg.Rows[dsg.RowCount-1].Cells[0];
         }
 
         //上一条
         private void btnPreviou_Click(object sender, EventArgs e)
         {
-            if (dsg.CurrentRow.Index - 1 >= 0)
+            if (dsg.CurrentRow != null && dsg.CurrentRow.Index - 1 >= 0)
             {
                 dsg.CurrentCell = dsg.Rows[dsg.CurrentRow.Index - 1].Cells[0];
             }

@@ -420,7 +420,6 @@ namespace HrManager.FrmBaseData
 				// SqlText because this statement is concatenated.
 				DatabaseConnection.UserData.SqlCmd("Delete from Employee where UserID='" + SqlText(dsg[0, dsg.CurrentRow.Index].Value.ToString()) + " ' ", DatabaseConnection.UserData.connstr);
 				DataGrid();
-				btnControl();
 			}
 		}
 
@@ -630,7 +629,7 @@ namespace HrManager.FrmBaseData
 		private void btnNext_Click(object sender, System.EventArgs e)
 		{
 			// At the last row the selection stays put and the fields are simply reloaded.
-			if (dsg.CurrentRow.Index + 1 < dsg.RowCount)
+			if (dsg.CurrentRow != null && dsg.CurrentRow.Index + 1 < dsg.RowCount)
 			{
 				dsg.CurrentCell = dsg.Rows[dsg.CurrentRow.Index + 1].Cells[0];
 			}
@@ -640,6 +639,7 @@ namespace HrManager.FrmBaseData
 
 		private void btnFirst_Click(object sender, System.EventArgs e)
 		{
+			if (dsg.RowCount == 0) return;
 			dsg.CurrentCell = dsg.Rows[0].Cells[0];
 			dsg_SelectionChanged(sender, e);
 		}
@@ -648,12 +648,13 @@ namespace HrManager.FrmBaseData
 		{
 			// The fields are filled by SelectionChanged when CurrentCell changes, so this handler
 			// and btnPreviou copy nothing themselves.
+			if (dsg.RowCount == 0) return;
 			dsg.CurrentCell = dsg.Rows[dsg.RowCount - 1].Cells[0];
 		}
 
 		private void btnPreviou_Click(object sender, System.EventArgs e)
 		{
-			if (dsg.CurrentRow.Index - 1 >= 0)
+			if (dsg.CurrentRow != null && dsg.CurrentRow.Index - 1 >= 0)
 			{
 				dsg.CurrentCell = dsg.Rows[dsg.CurrentRow.Index - 1].Cells[0];
 			}
