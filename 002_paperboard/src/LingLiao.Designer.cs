@@ -1836,9 +1836,9 @@ namespace paperboard
                 string sql = "delete from LingLiao where Id='" + SqlText(dGvOne.Rows[dGvOne.CurrentRow.Index].Cells["Id"].Value.ToString()) + "'";
                 G_SqlExecute.GetExecute(sql);
                 dt_Paper.Rows[dGvOne.CurrentRow.Index].Delete();
-
+                // The other lines, saved or not, stay on screen as they are.
+                dt_Paper.AcceptChanges();
             }
-            DataView(LingLao_No.Text.Trim());
         }
         #endregion
 

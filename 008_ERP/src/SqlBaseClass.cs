@@ -175,7 +175,8 @@ namespace ERP
         /// <summary>
         /// Sheet count for one order is (cpWxl_A/1000) × (cpWxl_C/1000) × PaperBan.txtChangNumber
         /// for the order's cmbLb, rounded to 8 places, e.g. 1200, 800 and 2 give 1.2 × 0.8 × 2 =
-        /// 1.92. It returns 0 when no order matches.
+        /// 1.92. It returns 0 when no order matches, when the order's cmbLb has no PaperBan row, or
+        /// when the query fails.
         /// </summary>
         public decimal Base_FangShu(string txtOrderhm)
         {
@@ -183,8 +184,8 @@ namespace ERP
             // Single quotes are doubled so the order number stays inside the string literal, and
             // null is sent as an empty order number.
             string sql = "select round((cpWxl_A/1000)*(cpWxl_C/1000)*(select txtChangNumber from PaperBan where txtlengBie=Orders.cmbLb),8) as 'Base_fangshu' from Orders where txtOrderhm='" + (txtOrderhm ?? "").Replace("'", "''") + "'";
-            ds_base = GetDs(sql);
-            if (ds_base.Tables[0].Rows.Count > 0)
+            ds_base = GetDs(sql) ?? new DataSet();
+            if (ds_base.Tables.Count > 0 && ds_base.Tables[0].Rows.Count > 0 && ds_base.Tables[0].Rows[0]["Base_fangshu"] != DBNull.Value)
             {
                 base_fangshu = Convert.ToDecimal(ds_base.Tables[0].Rows[0]["Base_fangshu"]);
             }

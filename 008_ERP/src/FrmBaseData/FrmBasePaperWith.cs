@@ -55,8 +55,9 @@ namespace ERP.FrmBaseData
 
         private void btnCancle_Click(object sender, EventArgs e)
         {
-            // Only the button state is flipped back. Rows already edited or added in ds1 stay
-            // pending.
+            // Rows edited or added since the last save are dropped, so a later delete does not
+            // write them, and the button state is flipped back.
+            this.ds1.RejectChanges();
             this.btnControl();
         }
 
