@@ -101,6 +101,8 @@ namespace ERP.Tests
             Assert.Equal("客户甲", Db.Scalar("select KhmcName from Orders where txtOrderhm='OS-001'"));
             Assert.Equal(1.92m, new SqlBaseClass().Base_FangShu("OS-001"));
             Assert.Equal(0m, new SqlBaseClass().Base_FangShu("no such order"));
+            Assert.True(new OrderSave().Orders_save(OrderValues("OS-002", "L9", "1200", "800"), "Orders_Save"));
+            Assert.Equal(0m, new SqlBaseClass().Base_FangShu("OS-002"));
         }
 
         [Fact]

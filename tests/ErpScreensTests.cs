@@ -104,8 +104,13 @@ namespace ERP.Tests
             Assert.Equal(47.24, Convert.ToDouble(Db.Scalar("select withinch from BasePaperWith where withmm=1250")), 2);
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("select count(*) from BasePaperWith where withmm=1200")));
 
+            // A cancelled change is not written by the delete that follows.
+            Click(form, "btnAmend");
+            Row(grid, 0)["withinch"] = 99m;
+            Click(form, "btnCancle");
             Sort(grid, 0);
             Click(form, "btnDelete", "确认要删除此行记录吗？");
+            Assert.Equal(39.37, Convert.ToDouble(Db.Scalar("select withinch from BasePaperWith where withmm=1000")), 2);
             Assert.Equal(new[] { 1000m, 1100m }, Db.Query("select withmm from BasePaperWith order by withmm").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])));
         }
 

@@ -187,6 +187,14 @@ namespace ERP.Tests
                 Click(form, "btnEdit");
                 Click(form, "btnSave");
                 Assert.Equal(new object[] { first + "new.png", second + ".png" }, new[] { first, second }.Select(gh => Db.Query(stored, gh).Rows[0][0]));
+
+                // An ID card picked before the picture folder exists is copied into a new one.
+                string folder = Path.GetDirectoryName(Picture(first + ".png"));
+                Directory.Delete(folder, true);
+                pick = (OpenFileDialog)form.GetType().GetField("openFileImage_pic2", Any).GetValue(form);
+                pick.FileName = photo;
+                Raise(pick, "OnFileOk");
+                Assert.True(File.Exists(Path.Combine(folder, first + "new.png")));
             }
         }
 
@@ -263,6 +271,35 @@ namespace ERP.Tests
             Db.Exec("update Employee set Pwd='k9' where OperatorCode='HE1'");
             Click(form, "btnSave");
             Assert.Equal("k9", Db.Scalar("select Pwd from Employee where OperatorCode='HE1'"));
+
+            // Deleting the employee shown leaves the screen browsing.
+            Click(form, "btnDelete");
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("select count(*) from Employee where OperatorCode='HE1'")));
+            Assert.True(Ui.Find<Control>(form, "dsg").Enabled);
+            Assert.False(Ui.Find<Control>(form, "btnSave").Enabled);
+        }
+
+        [Fact]
+        public void MovingThroughAnEmptyListDoesNothing()
+        {
+            foreach (var screen in new[] { Tuple.Create("FrmPersonal", "YGXXB"), Tuple.Create("FrmYGLZMD", "LZYGMD"), Tuple.Create("FrmBlickList", "BLACKLIST") })
+            {
+                Db.Exec("delete from " + screen.Item2);
+                Form form = Erp.OpenScreen("M005", screen.Item1);
+                Click(form, "btnNext");
+                Click(form, "btnPreviou");
+            }
+            DataTable operators = Db.Query("select OperatorCode, OperatorName, Pwd from Employee");
+            Db.Exec("delete from Employee");
+            try
+            {
+                Form employees = Erp.OpenScreen("M005", "FrmEmployee");
+                foreach (string button in new[] { "btnFirst", "btnNext", "btnPreviou", "btnLast" }) Click(employees, button);
+            }
+            finally
+            {
+                foreach (DataRow row in operators.Rows) Db.Exec("insert into Employee (OperatorCode, OperatorName, Pwd) values (@p0, @p1, @p2)", row.ItemArray);
+            }
         }
 
         [Fact]
@@ -281,6 +318,9 @@ namespace ERP.Tests
                 tabs.SelectedIndex = i;
                 string sql = "select " + texts[i] + " from " + tables[i] + " where txtYgbh='G01' order by Id";
                 DataGridView grid = Ui.Find<DataGridView>(form, "dgv" + (i + 1));
+                // With no record on the tab, 修改 and 删除 do nothing.
+                Click(form, "btnEdit");
+                Click(form, "btnDelete");
                 Click(form, "btnAdd", d =>
                 {
                     Ui.Find<DateTimePicker>(d, dates[i]).Value = new DateTime(2024, 5, 6);

@@ -120,6 +120,12 @@ namespace ERP.Tests
             Edit(lines, "MinPaper_Inventory2", "120");
             Assert.Equal(20m, Convert.ToDecimal(line.Cells["BigPaper_Inventory1"].Value));
             Assert.Equal(30m, Convert.ToDecimal(line.Cells["Amount"].Value));
+
+            // Deleting one unsaved line keeps the others.
+            Ui.Click(Ui.Find<Button>(form, "btnAdd_dGv"));
+            Ui.Run(() => Ui.Click(Ui.Find<Button>(form, "btnDelete_dGv")));
+            Assert.Equal(1, lines.Rows.Count);
+            Assert.Equal(30m, Convert.ToDecimal(lines.Rows[0].Cells["Amount"].Value));
             form.Hide();
         }
 
