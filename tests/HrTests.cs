@@ -189,7 +189,7 @@ namespace ERP.Tests
                 Assert.Equal(new object[] { first + "new.png", second + ".png" }, new[] { first, second }.Select(gh => Db.Query(stored, gh).Rows[0][0]));
 
                 // An ID card picked before the picture folder exists is copied into a new one.
-                string folder = Path.GetDirectoryName(Picture(first + ".png"));
+                string folder = Path.Combine(Application.StartupPath, "Picture");
                 Directory.Delete(folder, true);
                 pick = (OpenFileDialog)form.GetType().GetField("openFileImage_pic2", Any).GetValue(form);
                 pick.FileName = photo;
